@@ -1,0 +1,387 @@
+using System;
+using Crestron.Logos.SplusLibrary;
+using Crestron.Logos.SplusObjects;
+using Crestron.SimplSharp;
+using SSMono;
+using rb = SSMono.Reflection.BindingFlags;
+using SSMono.Reflection;
+namespace UserModule_TORROBEX
+{
+    public partial class UserModuleClass_TORROBEX : SplusObject
+    {
+
+        object SETMARGIN2X2_OUT4_OnPush_8(object __EventInfo__)
+        {
+            SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+                ushort CV_LEFT = 0;
+                ushort CV_RIGTH = 0;
+
+                
+                __context__.SourceCodeLine = 611;
+                CV_LEFT = (ushort) (2)                       ;
+                __context__.SourceCodeLine = 612;
+                CV_RIGTH = (ushort) (2)                       ;
+                __context__.SourceCodeLine = 613;
+                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 4 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 4 ].UshortValue ), (short)( OUTXMARGINTOP[ 4 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 4 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __args__ ); }
+            return this;
+            
+        }
+        
+    object SETMARGIN2X2_OUT5_OnPush_9(object __EventInfo__)
+    {
+        SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+            ushort CV_LEFT = 0;
+            ushort CV_RIGTH = 0;
+
+            
+            __context__.SourceCodeLine = 620;
+            CV_LEFT = (ushort) (2)                       ;
+            __context__.SourceCodeLine = 621;
+            CV_RIGTH = (ushort) (2)                       ;
+            __context__.SourceCodeLine = 622;
+            MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 4 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 4 ].UshortValue ), (short)( OUTXMARGINTOP[ 4 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 4 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler( __args__ ); }
+        return this;
+        
+    }
+    
+object SETMARGIN2X2_OUT6_OnPush_10(object __EventInfo__)
+{
+    SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+        ushort CV_LEFT = 0;
+        ushort CV_RIGTH = 0;
+
+        
+        __context__.SourceCodeLine = 631;
+        CV_LEFT = (ushort) (2)                       ;
+        __context__.SourceCodeLine = 632;
+        CV_RIGTH = (ushort) (2)                       ;
+        __context__.SourceCodeLine = 633;
+        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 6 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 6 ].UshortValue ), (short)( OUTXMARGINTOP[ 6 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 6 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        
+    }
+    catch (Exception e) { ObjectCatchHandler(e); }
+    finally { ObjectFinallyHandler( __args__ ); }
+    return this;
+    
+}
+
+object SETMARGIN2X3_OUT6_OnPush_11(object __EventInfo__)
+{
+    SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+        ushort CV_LEFT = 0;
+        ushort CV_RIGTH = 0;
+
+        
+        __context__.SourceCodeLine = 640;
+        CV_LEFT = (ushort) (2)                       ;
+        __context__.SourceCodeLine = 641;
+        CV_RIGTH = (ushort) (3)                       ;
+        __context__.SourceCodeLine = 642;
+        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 6 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 6 ].UshortValue ), (short)( OUTXMARGINTOP[ 6 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 6 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        
+    }
+    catch (Exception e) { ObjectCatchHandler(e); }
+    finally { ObjectFinallyHandler( __args__ ); }
+    return this;
+    
+}
+
+object SETMARGIN2X3_OUT7_OnPush_12(object __EventInfo__)
+{
+    SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+        ushort CV_LEFT = 0;
+        ushort CV_RIGTH = 0;
+
+        
+        __context__.SourceCodeLine = 650;
+        CV_LEFT = (ushort) (2)                       ;
+        __context__.SourceCodeLine = 651;
+        CV_RIGTH = (ushort) (3)                       ;
+        __context__.SourceCodeLine = 652;
+        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 7 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 7 ].UshortValue ), (short)( OUTXMARGINTOP[ 7 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 7 ].UshortValue ), (short)( SETVIDEOROUTING[ 7 ].UshortValue ) ) ; 
+        
+    }
+    catch (Exception e) { ObjectCatchHandler(e); }
+    finally { ObjectFinallyHandler( __args__ ); }
+    return this;
+    
+}
+
+object SETMARGIN2X4_OnPush_13(object __EventInfo__)
+{
+    SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+        ushort CV_LEFT = 0;
+        ushort CV_RIGTH = 0;
+
+        
+        __context__.SourceCodeLine = 661;
+        CV_LEFT = (ushort) (2)                       ;
+        __context__.SourceCodeLine = 662;
+        CV_RIGTH = (ushort) (4)                       ;
+        __context__.SourceCodeLine = 663;
+        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 8 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 8 ].UshortValue ), (short)( OUTXMARGINTOP[ 8 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 8 ].UshortValue ), (short)( SETVIDEOROUTING[ 8 ].UshortValue ) ) ; 
+        
+    }
+    catch (Exception e) { ObjectCatchHandler(e); }
+    finally { ObjectFinallyHandler( __args__ ); }
+    return this;
+    
+}
+
+object SETMARGIN3X1_OnPush_14(object __EventInfo__)
+{
+    SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+        ushort CV_LEFT = 0;
+        ushort CV_RIGTH = 0;
+
+        
+        __context__.SourceCodeLine = 671;
+        CV_LEFT = (ushort) (3)                       ;
+        __context__.SourceCodeLine = 672;
+        CV_RIGTH = (ushort) (1)                       ;
+        __context__.SourceCodeLine = 673;
+        MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 3 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 3 ].UshortValue ), (short)( OUTXMARGINTOP[ 3 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 3 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        
+    }
+    catch (Exception e) { ObjectCatchHandler(e); }
+    finally { ObjectFinallyHandler( __args__ ); }
+    return this;
+    
+}
+
+object SETMARGIN3X1_OUT5_OnPush_15(object __EventInfo__)
+{
+    SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+        ushort CV_LEFT = 0;
+        ushort CV_RIGTH = 0;
+
+        
+        __context__.SourceCodeLine = 682;
+        CV_LEFT = (ushort) (3)                       ;
+        __context__.SourceCodeLine = 683;
+        CV_RIGTH = (ushort) (1)                       ;
+        __context__.SourceCodeLine = 684;
+        MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 5 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 5 ].UshortValue ), (short)( OUTXMARGINTOP[ 5 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 5 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        
+    }
+    catch (Exception e) { ObjectCatchHandler(e); }
+    finally { ObjectFinallyHandler( __args__ ); }
+    return this;
+    
+}
+
+object SETMARGIN3X2_OnPush_16(object __EventInfo__)
+{
+    SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+        ushort CV_LEFT = 0;
+        ushort CV_RIGTH = 0;
+
+        
+        __context__.SourceCodeLine = 693;
+        CV_LEFT = (ushort) (3)                       ;
+        __context__.SourceCodeLine = 694;
+        CV_RIGTH = (ushort) (2)                       ;
+        __context__.SourceCodeLine = 695;
+        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 6 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 6 ].UshortValue ), (short)( OUTXMARGINTOP[ 6 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 6 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        
+    }
+    catch (Exception e) { ObjectCatchHandler(e); }
+    finally { ObjectFinallyHandler( __args__ ); }
+    return this;
+    
+}
+
+object SETMARGIN4X1_OnPush_17(object __EventInfo__)
+{
+    SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+        ushort CV_LEFT = 0;
+        ushort CV_RIGTH = 0;
+
+        
+        __context__.SourceCodeLine = 703;
+        CV_LEFT = (ushort) (4)                       ;
+        __context__.SourceCodeLine = 704;
+        CV_RIGTH = (ushort) (1)                       ;
+        __context__.SourceCodeLine = 705;
+        MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 4 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 4 ].UshortValue ), (short)( OUTXMARGINTOP[ 4 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 4 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        
+    }
+    catch (Exception e) { ObjectCatchHandler(e); }
+    finally { ObjectFinallyHandler( __args__ ); }
+    return this;
+    
+}
+
+object SETMARGIN4X1_OUT7_OnPush_18(object __EventInfo__)
+{
+    SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+        ushort CV_LEFT = 0;
+        ushort CV_RIGTH = 0;
+
+        
+        __context__.SourceCodeLine = 712;
+        CV_LEFT = (ushort) (4)                       ;
+        __context__.SourceCodeLine = 713;
+        CV_RIGTH = (ushort) (1)                       ;
+        __context__.SourceCodeLine = 714;
+        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 7 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 7 ].UshortValue ), (short)( OUTXMARGINTOP[ 7 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 7 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        
+    }
+    catch (Exception e) { ObjectCatchHandler(e); }
+    finally { ObjectFinallyHandler( __args__ ); }
+    return this;
+    
+}
+
+object SETMARGIN4X2_OnPush_19(object __EventInfo__)
+{
+    SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
+
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
+
+        ushort CV_LEFT = 0;
+        ushort CV_RIGTH = 0;
+
+        
+        __context__.SourceCodeLine = 725;
+        CV_LEFT = (ushort) (4)                       ;
+        __context__.SourceCodeLine = 726;
+        CV_RIGTH = (ushort) (2)                       ;
+        __context__.SourceCodeLine = 727;
+        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 8 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 8 ].UshortValue ), (short)( OUTXMARGINTOP[ 8 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 8 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        
+    }
+    catch (Exception e) { ObjectCatchHandler(e); }
+    finally { ObjectFinallyHandler( __args__ ); }
+    return this;
+    
+}
+
+private void SETTVWALLMODE (  SplusExecutionContext __context__, ushort SP_MODE ) 
+    { 
+    ushort CV_ROW = 0;
+    ushort CV_COLUME = 0;
+    ushort CV_OUTPUT = 0;
+    
+    
+    __context__.SourceCodeLine = 759;
+    GETTVWALLROWCOLUME (  __context__ , (ushort)( SP_MODE )) ; 
+    __context__.SourceCodeLine = 760;
+    FB_SETTVWALL  .Value = (ushort) (SETTVWALL  .UshortValue) ; 
+    __context__.SourceCodeLine = 761;
+    ushort __FN_FOREND_VAL__1 = (ushort) ( G_TVWALL_ROW ); 
+    int __FN_FORSTEP_VAL__1 = (int)1; 
+    for ( CV_ROW  = 1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (CV_ROW  >= 1) && (CV_ROW  <= __FN_FOREND_VAL__1) ) : ( (CV_ROW  <= 1) && (CV_ROW  >= __FN_FOREND_VAL__1) ) ; CV_ROW  += (ushort)__FN_FORSTEP_VAL__1) 
+        { 
+        __context__.SourceCodeLine = 762;
+        ushort __FN_FOREND_VAL__2 = (ushort) ( G_TVWALL_COLUME ); 
+        int __FN_FORSTEP_VAL__2 = (int)1; 
+        for ( CV_COLUME  = 1; (__FN_FORSTEP_VAL__2 > 0)  ? ( (CV_COLUME  >= 1) && (CV_COLUME  <= __FN_FOREND_VAL__2) ) : ( (CV_COLUME  <= 1) && (CV_COLUME  >= __FN_FOREND_VAL__2) ) ; CV_COLUME  += (ushort)__FN_FORSTEP_VAL__2) 
+            { 
+            __context__.SourceCodeLine = 763;
+            CV_OUTPUT = (ushort) ((CV_COLUME + ((CV_ROW - 1) * G_TVWALL_COLUME))) ; 
+            __context__.SourceCodeLine = 764;
+            MakeString ( TX_BUFFER , "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\u000D", (short)( CV_OUTPUT ), (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT1INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT1INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT1INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT1INIT[ 7 ] ), (short)( 1 ) ) ; 
+            __context__.SourceCodeLine = 766;
+            Functions.Delay ( (ushort) ( 20 )) ; 
+            __context__.SourceCodeLine = 762;
+            } 
+        
+        __context__.SourceCodeLine = 761;
+        } 
+    
+    
+    }
+    
+private void SETTVWALLCANCEL (  SplusExecutionContext __context__, ushort SP_MODE ) 
+    { 
+    ushort CV_MAXROW = 0;
+    ushort CV_COLUME = 0;
+    
+    
+    __context__.SourceCodeLine = 783;
+    GETTVWALLROWCOLUME (  __context__ , (ushort)( SP_MODE )) ; 
+    __context__.SourceCodeLine = 784;
+    CV_MAXROW = (ushort) ((G_TVWALL_COLUME * G_TVWALL_ROW)) ; 
+    __context__.SourceCodeLine = 785;
+    ushort __FN_FOREND_VAL__1 = (ushort) ( CV_MAXROW ); 
+    int __FN_FORSTEP_VAL__1 = (int)1; 
+    for ( CV_COLUME  = 1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (CV_COLUME  >= 1) && (CV_COLUME  <= __FN_FOREND_VAL__1) ) : ( (CV_COLUME  <= 1) && (CV_COLUME  >= __FN_FOREND_VAL__1) ) ; CV_COLUME  += (ushort)__FN_FORSTEP_VAL__1) 
+        { 
+        __context__.SourceCodeLine = 786;
+        MakeString ( TX_BUFFER , "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\u000D", (short)( CV_COLUME ), (short)( 1 ), (short)( 1 ), (short)( 1 ), (short)( 1 ), (short)( 0 ), (short)( 0 ), (short)( 0 ), (short)( 0 ), (short)( 1 ) ) ; 
+        __context__.SourceCodeLine = 787;
+        Functions.Delay ( (ushort) ( 20 )) ; 
+        __context__.SourceCodeLine = 785;
+        } 
+    
+    
+    }
+    
+}
+}
