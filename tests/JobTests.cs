@@ -1,21 +1,9 @@
-using System;
-using System.IO;
 using Xunit;
+using static Host;
 
-// Each job as a user drives it: the example's host, 2 inputs and 2 outputs, signal lines in, printed lines out.
+// One test a job, as ../shared/JOBS.md lists them.
 public class JobTests
 {
-    static string[] Run(ushort debug, params string[] lines)
-    {
-        StringWriter output = new StringWriter();
-        ModuleHost host = new ModuleHost(2, 2, debug, output);
-        foreach (string line in lines)
-            host.Send(line);
-        return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
-    }
-
-    static string[] Run(params string[] lines) { return Run(0, lines); }
-
     [Fact]
     public void GetSystemStatusPollsEverything()
     {

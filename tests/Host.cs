@@ -1,0 +1,17 @@
+using System;
+using System.IO;
+
+// Drives the module as a user does: the example's host, 2 inputs and 2 outputs, signal lines in, printed lines out.
+static class Host
+{
+    public static string[] Run(ushort debug, params string[] lines)
+    {
+        StringWriter output = new StringWriter();
+        ModuleHost host = new ModuleHost(2, 2, debug, output);
+        foreach (string line in lines)
+            host.Send(line);
+        return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+    }
+
+    public static string[] Run(params string[] lines) { return Run(0, lines); }
+}
