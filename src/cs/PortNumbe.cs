@@ -53,7 +53,7 @@ namespace UserModule_TORROBEX
             __context__.SourceCodeLine = 621;
             CV_RIGTH = (ushort) (2)                       ;
             __context__.SourceCodeLine = 622;
-            MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 4 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 4 ].UshortValue ), (short)( OUTXMARGINTOP[ 4 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 4 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+            MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 5 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 5 ].UshortValue ), (short)( OUTXMARGINTOP[ 5 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 5 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
