@@ -229,7 +229,7 @@ namespace UserModule_TORROBEX
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (AUDIOMODE_FLAG == 1))  ) ) 
                     {
                     __context__.SourceCodeLine = 278;
-                    MakeString ( CMD , "SET IN{0:d} AUDIO-ROUTE OUT{1:d}\r", (short)PARAMETER2, (short)PARAMETER1) ; 
+                    MakeString ( CMD , "SET IN{0:d} AUDIO-ROUTE OUT{1:d}\r", (short)PARAMETER1, (short)PARAMETER2) ; 
                     __context__.SourceCodeLine = 279;
                     TX_BUFFER  .UpdateValue ( CMD  ) ; 
                     }

@@ -5,6 +5,13 @@ using static Host;
 public class RuleTests
 {
     [Fact]
+    public void AudioRoutingSendsInputThenOutput()
+    {
+        Assert.Equal(new[] { "FB_AUDIOMODEMANUAL = 1", "TX_BUFFER = SET IN1 AUDIO-ROUTE OUT2\\r" },
+            Run("RX_BUFFER SYS AUDIO-SWMODE MANUAL\\r", "SETAUDIOROUTING[2] 1"));
+    }
+
+    [Fact]
     public void WallScreenRow2Column2OfOutput5UsesOutput5()
     {
         Assert.Equal(new[] { "TX_BUFFER = SET OUT5 TVWALL 0 0 2 2 7 0 0 0 0\\r" },
