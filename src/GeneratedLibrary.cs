@@ -435,10 +435,10 @@ namespace UserModule_TORROBEX
                 else 
                     {
                     __context__.SourceCodeLine = 344;
-                    if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 1 ] , SIGNALTPYE ))  ) ) 
+                    if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 4 ] , SIGNALTPYE ))  ) ) 
                         {
                         __context__.SourceCodeLine = 344;
-                        I = (ushort) ( 1 ) ; 
+                        I = (ushort) ( 4 ) ; 
                         }
                     
                     else 
@@ -462,10 +462,10 @@ namespace UserModule_TORROBEX
                             else 
                                 {
                                 __context__.SourceCodeLine = 347;
-                                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 4 ] , SIGNALTPYE ))  ) ) 
+                                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 1 ] , SIGNALTPYE ))  ) ) 
                                     {
                                     __context__.SourceCodeLine = 347;
-                                    I = (ushort) ( 4 ) ; 
+                                    I = (ushort) ( 1 ) ; 
                                     }
                                 
                                 }
