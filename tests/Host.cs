@@ -14,4 +14,6 @@ static class Host
     }
 
     public static string[] Run(params string[] lines) { return Run(0, lines); }
+
+    public static string Tx(string command) { return "TX_BUFFER = " + command + "\\r"; }
 }
