@@ -38,6 +38,17 @@ public class AudioAndVideoRuleTests
                 "RX_BUFFER SYS AUDIO-SWMODE AUTO\\r", "SETAUDIOROUTING[2] 1", "RX_BUFFER OUT2 VIDEO IN1\\r"));
     }
 
+    // Outputs past the number of inputs: audio follows them too, on a route and on the switch to AUTO.
+    [Fact]
+    public void AudioFollowsVideoOnEveryOutput()
+    {
+        Assert.Equal(new[] { "FB_AUDIOMODEMANUAL = 1", "FB_SETVIDEOROUTING[3] = 1",
+            "FB_AUDIOMODEMANUAL = 0", "FB_AUDIOMODEAUTO = 1", "FB_SETAUDIOROUTING[3] = 1",
+            "FB_SETVIDEOROUTING[3] = 2", "FB_SETAUDIOROUTING[3] = 2" },
+            Run(2, 3, 0, "RX_BUFFER SYS AUDIO-SWMODE MANUAL\\r", "RX_BUFFER OUT3 VIDEO IN1\\r",
+                "RX_BUFFER SYS AUDIO-SWMODE AUTO\\r", "RX_BUFFER OUT3 VIDEO IN2\\r"));
+    }
+
     [Theory]
     [InlineData("IN2 VIDEO OUT1", "FB_SETVIDEOROUTING[1] = 2", "FB_SETAUDIOROUTING[1] = 2")]
     [InlineData("OUT1 VIDEO IN2", "FB_SETVIDEOROUTING[1] = 2", "FB_SETAUDIOROUTING[1] = 2")]

@@ -71,7 +71,7 @@ namespace UserModule_TORROBEX
                         for ( _FNLV0  = __FN_FORSTART_VAL__2; (__FN_FORSTEP_VAL__2 > 0)  ? ( (_FNLV0 >= __FN_FORSTART_VAL__2) && (_FNLV0 <= __FN_FOREND_VAL__2) ) : ( (_FNLV0 <= __FN_FORSTART_VAL__2) && (_FNLV0 >= __FN_FOREND_VAL__2) ) ; _FNLV0  += (ushort)__FN_FORSTEP_VAL__2) 
                             { 
                             __context__.SourceCodeLine = 832;
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 - 1] > 0 ))  ) && Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 - 1] <= DEVICE_INPUT_NUM.Value ))  ))  ))  ) 
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 - 1] > 0 ))  ) && Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 - 1] <= DEVICE_OUTPUT_NUM.Value ))  ))  ))  ) 
                                 { 
                                 __context__.SourceCodeLine = 834;
                                 FB_SETAUDIOROUTING [ AUDIOOUTPORT[ _FNLV0 - 1]] . Value = (ushort) ( G_TWPARAMETER.TWINPUTPORT[ _FNLV0 - 1 ] ) ; 
@@ -418,7 +418,7 @@ namespace UserModule_TORROBEX
                                         for ( _FNLV0  = __FN_FORSTART_VAL__5; (__FN_FORSTEP_VAL__5 > 0)  ? ( (_FNLV0 >= __FN_FORSTART_VAL__5) && (_FNLV0 <= __FN_FOREND_VAL__5) ) : ( (_FNLV0 <= __FN_FORSTART_VAL__5) && (_FNLV0 >= __FN_FOREND_VAL__5) ) ; _FNLV0  += (ushort)__FN_FORSTEP_VAL__5) 
                                             { 
                                             __context__.SourceCodeLine = 945;
-                                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 ] > 0 ))  ) && Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 ] <= DEVICE_INPUT_NUM.Value ))  ))  ))  ) 
+                                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 ] > 0 ))  ) && Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 ] <= DEVICE_OUTPUT_NUM.Value ))  ))  ))  ) 
                                                 { 
                                                 __context__.SourceCodeLine = 947;
                                                 FB_SETAUDIOROUTING [ AUDIOOUTPORT[ _FNLV0 ]] . Value = (ushort) ( G_TWPARAMETER.TWINPUTPORT[ _FNLV0 ] ) ; 
