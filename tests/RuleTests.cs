@@ -54,6 +54,7 @@ public class AudioAndVideoRuleTests
     [InlineData("OUT1 VIDEO IN2", "FB_SETVIDEOROUTING[1] = 2", "FB_SETAUDIOROUTING[1] = 2")]
     [InlineData("IN2 AUDIO-ROUTE OUT1", "FB_SETAUDIOROUTING[1] = 2")]
     [InlineData("OUT1 AUDIO-ROUTE IN2", "FB_SETAUDIOROUTING[1] = 2")]
+    [InlineData("IN2 VIDEO ALL", "FB_SETVIDEOROUTING[1] = 2", "FB_SETVIDEOROUTING[2] = 2")]
     public void RoutingRepliesReadEitherWayRound(string reply, params string[] expected)
     {
         Assert.Equal(expected, Run("RX_BUFFER " + reply + "\\r"));

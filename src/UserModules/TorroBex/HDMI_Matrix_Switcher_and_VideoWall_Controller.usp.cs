@@ -167,10 +167,10 @@ namespace UserModule_TORROBEX
                                 __context__.SourceCodeLine = 895;
                                 AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
                                 __context__.SourceCodeLine = 896;
-                                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "ALL"  , _COSTR_ ))  ) ) 
+                                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "ALL"  , DATA ))  ) ) 
                                     { 
                                     __context__.SourceCodeLine = 898;
-                                    ADEIOPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
+                                    ADEIOPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                                     __context__.SourceCodeLine = 899;
                                     ushort __FN_FORSTART_VAL__3 = (ushort) ( 1 ) ;
                                     ushort __FN_FOREND_VAL__3 = (ushort)DEVICE_OUTPUT_NUM.Value; 
