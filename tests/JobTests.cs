@@ -128,8 +128,8 @@ public class JobTests
     [InlineData("SETMARGIN4X2", 8, 4, 2)]
     public void ApplyMarginsToOneWallScreen(string button, int output, int row, int column)
     {
-        string[] lines = Run("SETTVWALL 2", "OUTXMARGINLEFT[" + output + "] 3", "OUTXMARGINBOTTOM[" + output + "] 4", button);
-        Assert.Equal(Tx("SET OUT" + output + " TVWALL 1 2 " + row + " " + column + " 3 0 0 4 0"), lines[^1]);
+        string[] lines = Run("SETTVWALL 2", "SETVIDEOROUTING[1] 5", "OUTXMARGINLEFT[" + output + "] 3", "OUTXMARGINBOTTOM[" + output + "] 4", button);
+        Assert.Equal(Tx("SET OUT" + output + " TVWALL 1 2 " + row + " " + column + " 3 0 0 4 5"), lines[^1]);
     }
 
     [Fact]

@@ -131,7 +131,7 @@ object SETMARGIN2X3_OUT7_OnPush_12(object __EventInfo__)
         __context__.SourceCodeLine = 651;
         CV_RIGTH = (ushort) (3)                       ;
         __context__.SourceCodeLine = 652;
-        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 7 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 7 ].UshortValue ), (short)( OUTXMARGINTOP[ 7 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 7 ].UshortValue ), (short)( SETVIDEOROUTING[ 7 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 7 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 7 ].UshortValue ), (short)( OUTXMARGINTOP[ 7 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 7 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -157,7 +157,7 @@ object SETMARGIN2X4_OnPush_13(object __EventInfo__)
         __context__.SourceCodeLine = 662;
         CV_RIGTH = (ushort) (4)                       ;
         __context__.SourceCodeLine = 663;
-        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 8 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 8 ].UshortValue ), (short)( OUTXMARGINTOP[ 8 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 8 ].UshortValue ), (short)( SETVIDEOROUTING[ 8 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 8 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 8 ].UshortValue ), (short)( OUTXMARGINTOP[ 8 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 8 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
