@@ -424,7 +424,7 @@ namespace UserModule_TORROBEX
                 __context__.SourceCodeLine = 531;
                 H = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 532;
-                MakeString ( TX_BUFFER , "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)OUTXMARGINLEFT[ 1 ].UshortValue, (short)OUTXMARGINRIGHT[ 1 ].UshortValue, (short)OUTXMARGINTOP[ 1 ].UshortValue, (short)OUTXMARGINBOTTOM[ 1 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT1INIT[ 4 ], (short)G_TWPARAMETER.OUT1INIT[ 5 ], (short)G_TWPARAMETER.OUT1INIT[ 6 ], (short)G_TWPARAMETER.OUT1INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -453,7 +453,7 @@ namespace UserModule_TORROBEX
                 __context__.SourceCodeLine = 541;
                 H = (ushort) ( 2 ) ; 
                 __context__.SourceCodeLine = 542;
-                MakeString ( TX_BUFFER , "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)OUTXMARGINLEFT[ 2 ].UshortValue, (short)OUTXMARGINRIGHT[ 2 ].UshortValue, (short)OUTXMARGINTOP[ 2 ].UshortValue, (short)OUTXMARGINBOTTOM[ 2 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT2INIT[ 4 ], (short)G_TWPARAMETER.OUT2INIT[ 5 ], (short)G_TWPARAMETER.OUT2INIT[ 6 ], (short)G_TWPARAMETER.OUT2INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -482,7 +482,7 @@ namespace UserModule_TORROBEX
                 __context__.SourceCodeLine = 552;
                 H = (ushort) ( 3 ) ; 
                 __context__.SourceCodeLine = 553;
-                MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)OUTXMARGINLEFT[ 3 ].UshortValue, (short)OUTXMARGINRIGHT[ 3 ].UshortValue, (short)OUTXMARGINTOP[ 3 ].UshortValue, (short)OUTXMARGINBOTTOM[ 3 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT3INIT[ 4 ], (short)G_TWPARAMETER.OUT3INIT[ 5 ], (short)G_TWPARAMETER.OUT3INIT[ 6 ], (short)G_TWPARAMETER.OUT3INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -511,7 +511,7 @@ namespace UserModule_TORROBEX
                 __context__.SourceCodeLine = 562;
                 H = (ushort) ( 4 ) ; 
                 __context__.SourceCodeLine = 563;
-                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)OUTXMARGINLEFT[ 4 ].UshortValue, (short)OUTXMARGINRIGHT[ 4 ].UshortValue, (short)OUTXMARGINTOP[ 4 ].UshortValue, (short)OUTXMARGINBOTTOM[ 4 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT4INIT[ 4 ], (short)G_TWPARAMETER.OUT4INIT[ 5 ], (short)G_TWPARAMETER.OUT4INIT[ 6 ], (short)G_TWPARAMETER.OUT4INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -540,7 +540,7 @@ namespace UserModule_TORROBEX
                 __context__.SourceCodeLine = 572;
                 H = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 573;
-                MakeString ( TX_BUFFER , "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)OUTXMARGINLEFT[ 2 ].UshortValue, (short)OUTXMARGINRIGHT[ 2 ].UshortValue, (short)OUTXMARGINTOP[ 2 ].UshortValue, (short)OUTXMARGINBOTTOM[ 2 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT2INIT[ 4 ], (short)G_TWPARAMETER.OUT2INIT[ 5 ], (short)G_TWPARAMETER.OUT2INIT[ 6 ], (short)G_TWPARAMETER.OUT2INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -569,7 +569,7 @@ namespace UserModule_TORROBEX
                 __context__.SourceCodeLine = 582;
                 H = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 583;
-                MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)OUTXMARGINLEFT[ 3 ].UshortValue, (short)OUTXMARGINRIGHT[ 3 ].UshortValue, (short)OUTXMARGINTOP[ 3 ].UshortValue, (short)OUTXMARGINBOTTOM[ 3 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT3INIT[ 4 ], (short)G_TWPARAMETER.OUT3INIT[ 5 ], (short)G_TWPARAMETER.OUT3INIT[ 6 ], (short)G_TWPARAMETER.OUT3INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -598,7 +598,7 @@ namespace UserModule_TORROBEX
                 __context__.SourceCodeLine = 592;
                 H = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 593;
-                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)OUTXMARGINLEFT[ 4 ].UshortValue, (short)OUTXMARGINRIGHT[ 4 ].UshortValue, (short)OUTXMARGINTOP[ 4 ].UshortValue, (short)OUTXMARGINBOTTOM[ 4 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT4INIT[ 4 ], (short)G_TWPARAMETER.OUT4INIT[ 5 ], (short)G_TWPARAMETER.OUT4INIT[ 6 ], (short)G_TWPARAMETER.OUT4INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -627,7 +627,7 @@ namespace UserModule_TORROBEX
                 __context__.SourceCodeLine = 602;
                 H = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 603;
-                MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)OUTXMARGINLEFT[ 5 ].UshortValue, (short)OUTXMARGINRIGHT[ 5 ].UshortValue, (short)OUTXMARGINTOP[ 5 ].UshortValue, (short)OUTXMARGINBOTTOM[ 5 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT5INIT[ 4 ], (short)G_TWPARAMETER.OUT5INIT[ 5 ], (short)G_TWPARAMETER.OUT5INIT[ 6 ], (short)G_TWPARAMETER.OUT5INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }

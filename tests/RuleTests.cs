@@ -96,15 +96,17 @@ public class ReplyRuleTests
 
 public class SettingRuleTests
 {
+    // Refused, and the wall screen keeps the last margin taken.
     [Theory]
-    [InlineData("OUTXMARGINLEFT", "Left")]
-    [InlineData("OUTXMARGINRIGHT", "Right")]
-    [InlineData("OUTXMARGINTOP", "Top")]
-    [InlineData("OUTXMARGINBOTTOM", "Bottom")]
-    public void MarginOver100IsRefused(string margin, string side)
+    [InlineData("OUTXMARGINLEFT", "Left", "30 0 0 0")]
+    [InlineData("OUTXMARGINRIGHT", "Right", "0 30 0 0")]
+    [InlineData("OUTXMARGINTOP", "Top", "0 0 30 0")]
+    [InlineData("OUTXMARGINBOTTOM", "Bottom", "0 0 0 30")]
+    public void MarginOver100IsRefused(string margin, string side, string margins)
     {
         Assert.Empty(Run(margin + "[1] 150"));
         Assert.Equal(new[] { "OutxMargin" + side + " is out of range,the valid range is 0~100!\r" }, Run(1, margin + "[1] 150"));
+        Assert.Equal(Tx("SET OUT1 TVWALL 0 0 1 1 " + margins + " 0"), Run(margin + "[1] 30", margin + "[1] 150", "SETMARGIN1X1")[^1]);
     }
 
     [Theory]

@@ -27,7 +27,7 @@ namespace UserModule_TORROBEX
                 __context__.SourceCodeLine = 612;
                 CV_RIGTH = (ushort) (2)                       ;
                 __context__.SourceCodeLine = 613;
-                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 4 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 4 ].UshortValue ), (short)( OUTXMARGINTOP[ 4 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 4 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT4INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
                 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -53,7 +53,7 @@ namespace UserModule_TORROBEX
             __context__.SourceCodeLine = 621;
             CV_RIGTH = (ushort) (2)                       ;
             __context__.SourceCodeLine = 622;
-            MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 5 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 5 ].UshortValue ), (short)( OUTXMARGINTOP[ 5 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 5 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+            MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT5INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -79,7 +79,7 @@ object SETMARGIN2X2_OUT6_OnPush_10(object __EventInfo__)
         __context__.SourceCodeLine = 632;
         CV_RIGTH = (ushort) (2)                       ;
         __context__.SourceCodeLine = 633;
-        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 6 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 6 ].UshortValue ), (short)( OUTXMARGINTOP[ 6 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 6 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT6INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -105,7 +105,7 @@ object SETMARGIN2X3_OUT6_OnPush_11(object __EventInfo__)
         __context__.SourceCodeLine = 641;
         CV_RIGTH = (ushort) (3)                       ;
         __context__.SourceCodeLine = 642;
-        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 6 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 6 ].UshortValue ), (short)( OUTXMARGINTOP[ 6 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 6 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT6INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -131,7 +131,7 @@ object SETMARGIN2X3_OUT7_OnPush_12(object __EventInfo__)
         __context__.SourceCodeLine = 651;
         CV_RIGTH = (ushort) (3)                       ;
         __context__.SourceCodeLine = 652;
-        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 7 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 7 ].UshortValue ), (short)( OUTXMARGINTOP[ 7 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 7 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT7INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -157,7 +157,7 @@ object SETMARGIN2X4_OnPush_13(object __EventInfo__)
         __context__.SourceCodeLine = 662;
         CV_RIGTH = (ushort) (4)                       ;
         __context__.SourceCodeLine = 663;
-        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 8 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 8 ].UshortValue ), (short)( OUTXMARGINTOP[ 8 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 8 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT8INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -183,7 +183,7 @@ object SETMARGIN3X1_OnPush_14(object __EventInfo__)
         __context__.SourceCodeLine = 672;
         CV_RIGTH = (ushort) (1)                       ;
         __context__.SourceCodeLine = 673;
-        MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 3 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 3 ].UshortValue ), (short)( OUTXMARGINTOP[ 3 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 3 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT3INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT3INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT3INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT3INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -209,7 +209,7 @@ object SETMARGIN3X1_OUT5_OnPush_15(object __EventInfo__)
         __context__.SourceCodeLine = 683;
         CV_RIGTH = (ushort) (1)                       ;
         __context__.SourceCodeLine = 684;
-        MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 5 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 5 ].UshortValue ), (short)( OUTXMARGINTOP[ 5 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 5 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT5INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -235,7 +235,7 @@ object SETMARGIN3X2_OnPush_16(object __EventInfo__)
         __context__.SourceCodeLine = 694;
         CV_RIGTH = (ushort) (2)                       ;
         __context__.SourceCodeLine = 695;
-        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 6 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 6 ].UshortValue ), (short)( OUTXMARGINTOP[ 6 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 6 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT6INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -261,7 +261,7 @@ object SETMARGIN4X1_OnPush_17(object __EventInfo__)
         __context__.SourceCodeLine = 704;
         CV_RIGTH = (ushort) (1)                       ;
         __context__.SourceCodeLine = 705;
-        MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 4 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 4 ].UshortValue ), (short)( OUTXMARGINTOP[ 4 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 4 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT4INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -287,7 +287,7 @@ object SETMARGIN4X1_OUT7_OnPush_18(object __EventInfo__)
         __context__.SourceCodeLine = 713;
         CV_RIGTH = (ushort) (1)                       ;
         __context__.SourceCodeLine = 714;
-        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 7 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 7 ].UshortValue ), (short)( OUTXMARGINTOP[ 7 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 7 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT7INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -313,7 +313,7 @@ object SETMARGIN4X2_OnPush_19(object __EventInfo__)
         __context__.SourceCodeLine = 726;
         CV_RIGTH = (ushort) (2)                       ;
         __context__.SourceCodeLine = 727;
-        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( OUTXMARGINLEFT[ 8 ].UshortValue ), (short)( OUTXMARGINRIGHT[ 8 ].UshortValue ), (short)( OUTXMARGINTOP[ 8 ].UshortValue ), (short)( OUTXMARGINBOTTOM[ 8 ].UshortValue ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT8INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
