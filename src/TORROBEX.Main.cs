@@ -19,7 +19,7 @@ namespace UserModule_TORROBEX
                 MYLOOPINDEX = (ushort) ( 0 ) ;
                 ushort __FN_FOREND_VAL__1 = (ushort)7; 
                 int __FN_FORSTEP_VAL__1 = (int)1; 
-                for ( MYLOOPINDEX  = MYLOOPINDEX; (__FN_FORSTEP_VAL__1 > 0)  ? ( (MYLOOPINDEX  >= 0) && (MYLOOPINDEX  <= __FN_FOREND_VAL__1) ) : ( (MYLOOPINDEX  <= 0) && (MYLOOPINDEX  >= __FN_FOREND_VAL__1) ) ; MYLOOPINDEX  += (ushort)__FN_FORSTEP_VAL__1) 
+                for ( ; (__FN_FORSTEP_VAL__1 > 0)  ? ( (MYLOOPINDEX  >= 0) && (MYLOOPINDEX  <= __FN_FOREND_VAL__1) ) : ( (MYLOOPINDEX  <= 0) && (MYLOOPINDEX  >= __FN_FOREND_VAL__1) ) ; MYLOOPINDEX  += (ushort)__FN_FORSTEP_VAL__1) 
                     { 
                         __context__.SourceCodeLine = 1341;
                         G_TWPARAMETER . TWINPUTPORT [ MYLOOPINDEX ] = (ushort) ( 0 ) ; 

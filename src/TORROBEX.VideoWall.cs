@@ -2,9 +2,6 @@ using System;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
-using SSMono;
-using rb = SSMono.Reflection.BindingFlags;
-using SSMono.Reflection;
 namespace UserModule_TORROBEX
 {
     public partial class UserModuleClass_TORROBEX : SplusObject

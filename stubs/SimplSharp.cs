@@ -1,4 +1,4 @@
-// Stand-in for the Crestron control processor's SIMPL# classes (Crestron.SimplSharp) and for SSMono, not their code.
+// Stand-in for the Crestron control processor's SIMPL# classes (Crestron.SimplSharp), not their code.
 using System.Threading;
 
 namespace Crestron.SimplSharp
@@ -30,13 +30,8 @@ namespace Crestron.SimplSharp
     }
 }
 
-// src/ names these namespaces in its usings and calls nothing in them; a namespace needs a type to exist.
+// src/ names this namespace in its usings and calls nothing in it; a namespace needs a type to exist.
 namespace Crestron.SimplSharp.CrestronSockets
 {
     public enum SocketStatus { }
-}
-
-namespace SSMono.Reflection
-{
-    public enum BindingFlags { }
 }
