@@ -20,44 +20,44 @@ namespace UserModule_TORROBEX
             G_TWPARAMETER = new TVWALLPARAMTER( this, true );
             G_TWPARAMETER.PopulateCustomAttributeList( false );
             
-            GETSYSTEMSTATUS = new Crestron.Logos.SplusObjects.DigitalInput( 0, this );
-            m_DigitalInputList.Add( 0, GETSYSTEMSTATUS );
+            GETSYSTEMSTATUS = new Crestron.Logos.SplusObjects.DigitalInput( GETSYSTEMSTATUS__DigitalInput__, this );
+            m_DigitalInputList.Add( GETSYSTEMSTATUS__DigitalInput__, GETSYSTEMSTATUS );
             
-            GETINXFORMATSTATUS = new Crestron.Logos.SplusObjects.DigitalInput( 1, this );
-            m_DigitalInputList.Add( 1, GETINXFORMATSTATUS );
+            GETINXFORMATSTATUS = new Crestron.Logos.SplusObjects.DigitalInput( GETINXFORMATSTATUS__DigitalInput__, this );
+            m_DigitalInputList.Add( GETINXFORMATSTATUS__DigitalInput__, GETINXFORMATSTATUS );
             
-            GETOUTXTYPESTATUS = new Crestron.Logos.SplusObjects.DigitalInput( 2, this );
-            m_DigitalInputList.Add( 2, GETOUTXTYPESTATUS );
+            GETOUTXTYPESTATUS = new Crestron.Logos.SplusObjects.DigitalInput( GETOUTXTYPESTATUS__DigitalInput__, this );
+            m_DigitalInputList.Add( GETOUTXTYPESTATUS__DigitalInput__, GETOUTXTYPESTATUS );
             
-            GETOUTXFORMATSTATUS = new Crestron.Logos.SplusObjects.DigitalInput( 3, this );
-            m_DigitalInputList.Add( 3, GETOUTXFORMATSTATUS );
+            GETOUTXFORMATSTATUS = new Crestron.Logos.SplusObjects.DigitalInput( GETOUTXFORMATSTATUS__DigitalInput__, this );
+            m_DigitalInputList.Add( GETOUTXFORMATSTATUS__DigitalInput__, GETOUTXFORMATSTATUS );
             
-            CANCELTVWALL = new Crestron.Logos.SplusObjects.DigitalInput( 4, this );
-            m_DigitalInputList.Add( 4, CANCELTVWALL );
+            CANCELTVWALL = new Crestron.Logos.SplusObjects.DigitalInput( CANCELTVWALL__DigitalInput__, this );
+            m_DigitalInputList.Add( CANCELTVWALL__DigitalInput__, CANCELTVWALL );
             
-            SETMARGIN1X1 = new Crestron.Logos.SplusObjects.DigitalInput( 5, this );
-            m_DigitalInputList.Add( 5, SETMARGIN1X1 );
+            SETMARGIN1X1 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN1X1__DigitalInput__, this );
+            m_DigitalInputList.Add( SETMARGIN1X1__DigitalInput__, SETMARGIN1X1 );
             
-            SETMARGIN1X2 = new Crestron.Logos.SplusObjects.DigitalInput( 6, this );
-            m_DigitalInputList.Add( 6, SETMARGIN1X2 );
+            SETMARGIN1X2 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN1X2__DigitalInput__, this );
+            m_DigitalInputList.Add( SETMARGIN1X2__DigitalInput__, SETMARGIN1X2 );
             
-            SETMARGIN1X3 = new Crestron.Logos.SplusObjects.DigitalInput( 7, this );
-            m_DigitalInputList.Add( 7, SETMARGIN1X3 );
+            SETMARGIN1X3 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN1X3__DigitalInput__, this );
+            m_DigitalInputList.Add( SETMARGIN1X3__DigitalInput__, SETMARGIN1X3 );
             
-            SETMARGIN1X4 = new Crestron.Logos.SplusObjects.DigitalInput( 8, this );
-            m_DigitalInputList.Add( 8, SETMARGIN1X4 );
+            SETMARGIN1X4 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN1X4__DigitalInput__, this );
+            m_DigitalInputList.Add( SETMARGIN1X4__DigitalInput__, SETMARGIN1X4 );
             
-            SETMARGIN2X1_OUT2 = new Crestron.Logos.SplusObjects.DigitalInput( 9, this );
-            m_DigitalInputList.Add( 9, SETMARGIN2X1_OUT2 );
+            SETMARGIN2X1_OUT2 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN2X1_OUT2__DigitalInput__, this );
+            m_DigitalInputList.Add( SETMARGIN2X1_OUT2__DigitalInput__, SETMARGIN2X1_OUT2 );
             
-            SETMARGIN2X1_OUT3 = new Crestron.Logos.SplusObjects.DigitalInput( 10, this );
-            m_DigitalInputList.Add( 10, SETMARGIN2X1_OUT3 );
+            SETMARGIN2X1_OUT3 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN2X1_OUT3__DigitalInput__, this );
+            m_DigitalInputList.Add( SETMARGIN2X1_OUT3__DigitalInput__, SETMARGIN2X1_OUT3 );
             
-            SETMARGIN2X1_OUT4 = new Crestron.Logos.SplusObjects.DigitalInput( 11, this );
-            m_DigitalInputList.Add( 11, SETMARGIN2X1_OUT4 );
+            SETMARGIN2X1_OUT4 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN2X1_OUT4__DigitalInput__, this );
+            m_DigitalInputList.Add( SETMARGIN2X1_OUT4__DigitalInput__, SETMARGIN2X1_OUT4 );
             
-            SETMARGIN2X1_OUT5 = new Crestron.Logos.SplusObjects.DigitalInput( 12, this );
-            m_DigitalInputList.Add( 12, SETMARGIN2X1_OUT5 );
+            SETMARGIN2X1_OUT5 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN2X1_OUT5__DigitalInput__, this );
+            m_DigitalInputList.Add( SETMARGIN2X1_OUT5__DigitalInput__, SETMARGIN2X1_OUT5 );
             
             SETMARGIN2X2_OUT4 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN2X2_OUT4__DigitalInput__, this );
             m_DigitalInputList.Add( SETMARGIN2X2_OUT4__DigitalInput__, SETMARGIN2X2_OUT4 );
@@ -74,14 +74,14 @@ namespace UserModule_TORROBEX
             SETMARGIN2X3_OUT7 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN2X3_OUT7__DigitalInput__, this );
             m_DigitalInputList.Add( SETMARGIN2X3_OUT7__DigitalInput__, SETMARGIN2X3_OUT7 );
             
-            SETMARGIN2X4 = new Crestron.Logos.SplusObjects.DigitalInput( 18, this );
-            m_DigitalInputList.Add( 18, SETMARGIN2X4 );
+            SETMARGIN2X4 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN2X4__DigitalInput__, this );
+            m_DigitalInputList.Add( SETMARGIN2X4__DigitalInput__, SETMARGIN2X4 );
             
             SETMARGIN3X1 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN3X1__DigitalInput__, this );
             m_DigitalInputList.Add( SETMARGIN3X1__DigitalInput__, SETMARGIN3X1 );
             
-            SETMARGIN3X1_OUT5 = new Crestron.Logos.SplusObjects.DigitalInput( 20, this );
-            m_DigitalInputList.Add( 20, SETMARGIN3X1_OUT5 );
+            SETMARGIN3X1_OUT5 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN3X1_OUT5__DigitalInput__, this );
+            m_DigitalInputList.Add( SETMARGIN3X1_OUT5__DigitalInput__, SETMARGIN3X1_OUT5 );
             
             SETMARGIN3X2 = new Crestron.Logos.SplusObjects.DigitalInput( SETMARGIN3X2__DigitalInput__, this );
             m_DigitalInputList.Add( SETMARGIN3X2__DigitalInput__, SETMARGIN3X2 );
@@ -98,8 +98,8 @@ namespace UserModule_TORROBEX
             AUDIOONLYOPEN = new Crestron.Logos.SplusObjects.DigitalInput( AUDIOONLYOPEN__DigitalInput__, this );
             m_DigitalInputList.Add( AUDIOONLYOPEN__DigitalInput__, AUDIOONLYOPEN );
             
-            AUDIOONLYCLOSE = new Crestron.Logos.SplusObjects.DigitalInput( 26, this );
-            m_DigitalInputList.Add( 26, AUDIOONLYCLOSE );
+            AUDIOONLYCLOSE = new Crestron.Logos.SplusObjects.DigitalInput( AUDIOONLYCLOSE__DigitalInput__, this );
+            m_DigitalInputList.Add( AUDIOONLYCLOSE__DigitalInput__, AUDIOONLYCLOSE );
             
             AUDIOMODEMANUAL = new Crestron.Logos.SplusObjects.DigitalInput( AUDIOMODEMANUAL__DigitalInput__, this );
             m_DigitalInputList.Add( AUDIOMODEMANUAL__DigitalInput__, AUDIOMODEMANUAL );
@@ -135,148 +135,148 @@ namespace UserModule_TORROBEX
                 m_DigitalInputList.Add( PRESET_SAVE__DigitalInput__ + i, PRESET_SAVE[i+1] );
             }
             
-            FB_AUDIOONLYOPEN = new Crestron.Logos.SplusObjects.DigitalOutput( 0, this );
-            m_DigitalOutputList.Add( 0, FB_AUDIOONLYOPEN );
+            FB_AUDIOONLYOPEN = new Crestron.Logos.SplusObjects.DigitalOutput( FB_AUDIOONLYOPEN__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FB_AUDIOONLYOPEN__DigitalOutput__, FB_AUDIOONLYOPEN );
             
-            FB_AUDIOONLYCLOSE = new Crestron.Logos.SplusObjects.DigitalOutput( 1, this );
-            m_DigitalOutputList.Add( 1, FB_AUDIOONLYCLOSE );
+            FB_AUDIOONLYCLOSE = new Crestron.Logos.SplusObjects.DigitalOutput( FB_AUDIOONLYCLOSE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FB_AUDIOONLYCLOSE__DigitalOutput__, FB_AUDIOONLYCLOSE );
             
-            FB_AUDIOMODEMANUAL = new Crestron.Logos.SplusObjects.DigitalOutput( 2, this );
-            m_DigitalOutputList.Add( 2, FB_AUDIOMODEMANUAL );
+            FB_AUDIOMODEMANUAL = new Crestron.Logos.SplusObjects.DigitalOutput( FB_AUDIOMODEMANUAL__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FB_AUDIOMODEMANUAL__DigitalOutput__, FB_AUDIOMODEMANUAL );
             
-            FB_AUDIOMODEAUTO = new Crestron.Logos.SplusObjects.DigitalOutput( 3, this );
-            m_DigitalOutputList.Add( 3, FB_AUDIOMODEAUTO );
+            FB_AUDIOMODEAUTO = new Crestron.Logos.SplusObjects.DigitalOutput( FB_AUDIOMODEAUTO__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FB_AUDIOMODEAUTO__DigitalOutput__, FB_AUDIOMODEAUTO );
             
             FB_SETINXAUDIOEMBEDDED = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                FB_SETINXAUDIOEMBEDDED[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 4 + i, this );
-                m_DigitalOutputList.Add( 4 + i, FB_SETINXAUDIOEMBEDDED[i+1] );
+                FB_SETINXAUDIOEMBEDDED[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( FB_SETINXAUDIOEMBEDDED__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( FB_SETINXAUDIOEMBEDDED__DigitalOutput__ + i, FB_SETINXAUDIOEMBEDDED[i+1] );
             }
             
             FB_SETINXAUDIOLR = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                FB_SETINXAUDIOLR[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 12 + i, this );
-                m_DigitalOutputList.Add( 12 + i, FB_SETINXAUDIOLR[i+1] );
+                FB_SETINXAUDIOLR[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( FB_SETINXAUDIOLR__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( FB_SETINXAUDIOLR__DigitalOutput__ + i, FB_SETINXAUDIOLR[i+1] );
             }
             
             FB_PRESET = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                FB_PRESET[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 20 + i, this );
-                m_DigitalOutputList.Add( 20 + i, FB_PRESET[i+1] );
+                FB_PRESET[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( FB_PRESET__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( FB_PRESET__DigitalOutput__ + i, FB_PRESET[i+1] );
             }
             
-            SETTVWALL = new Crestron.Logos.SplusObjects.AnalogInput( 1, this );
-            m_AnalogInputList.Add( 1, SETTVWALL );
+            SETTVWALL = new Crestron.Logos.SplusObjects.AnalogInput( SETTVWALL__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( SETTVWALL__AnalogSerialInput__, SETTVWALL );
             
             SETVIDEOROUTING = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogInput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                SETVIDEOROUTING[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 2 + i, 2, this );
-                m_AnalogInputList.Add( 2 + i, SETVIDEOROUTING[i+1] );
+                SETVIDEOROUTING[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( SETVIDEOROUTING__AnalogSerialInput__ + i, SETVIDEOROUTING__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( SETVIDEOROUTING__AnalogSerialInput__ + i, SETVIDEOROUTING[i+1] );
             }
             
             SETAUDIOROUTING = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogInput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                SETAUDIOROUTING[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 10 + i, 10, this );
-                m_AnalogInputList.Add( 10 + i, SETAUDIOROUTING[i+1] );
+                SETAUDIOROUTING[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( SETAUDIOROUTING__AnalogSerialInput__ + i, SETAUDIOROUTING__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( SETAUDIOROUTING__AnalogSerialInput__ + i, SETAUDIOROUTING[i+1] );
             }
             
             SETOUTTYPE = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogInput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                SETOUTTYPE[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 18 + i, 18, this );
-                m_AnalogInputList.Add( 18 + i, SETOUTTYPE[i+1] );
+                SETOUTTYPE[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( SETOUTTYPE__AnalogSerialInput__ + i, SETOUTTYPE__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( SETOUTTYPE__AnalogSerialInput__ + i, SETOUTTYPE[i+1] );
             }
             
             SETOUTPUTFORMAT = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogInput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                SETOUTPUTFORMAT[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 26 + i, 26, this );
-                m_AnalogInputList.Add( 26 + i, SETOUTPUTFORMAT[i+1] );
+                SETOUTPUTFORMAT[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( SETOUTPUTFORMAT__AnalogSerialInput__ + i, SETOUTPUTFORMAT__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( SETOUTPUTFORMAT__AnalogSerialInput__ + i, SETOUTPUTFORMAT[i+1] );
             }
             
             OUTXMARGINLEFT = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogInput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                OUTXMARGINLEFT[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 34 + i, 34, this );
-                m_AnalogInputList.Add( 34 + i, OUTXMARGINLEFT[i+1] );
+                OUTXMARGINLEFT[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( OUTXMARGINLEFT__AnalogSerialInput__ + i, OUTXMARGINLEFT__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( OUTXMARGINLEFT__AnalogSerialInput__ + i, OUTXMARGINLEFT[i+1] );
             }
             
             OUTXMARGINRIGHT = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogInput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                OUTXMARGINRIGHT[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 42 + i, 42, this );
-                m_AnalogInputList.Add( 42 + i, OUTXMARGINRIGHT[i+1] );
+                OUTXMARGINRIGHT[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( OUTXMARGINRIGHT__AnalogSerialInput__ + i, OUTXMARGINRIGHT__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( OUTXMARGINRIGHT__AnalogSerialInput__ + i, OUTXMARGINRIGHT[i+1] );
             }
             
             OUTXMARGINTOP = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogInput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                OUTXMARGINTOP[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 50 + i, 50, this );
-                m_AnalogInputList.Add( 50 + i, OUTXMARGINTOP[i+1] );
+                OUTXMARGINTOP[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( OUTXMARGINTOP__AnalogSerialInput__ + i, OUTXMARGINTOP__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( OUTXMARGINTOP__AnalogSerialInput__ + i, OUTXMARGINTOP[i+1] );
             }
             
             OUTXMARGINBOTTOM = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogInput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                OUTXMARGINBOTTOM[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 58 + i, 58, this );
-                m_AnalogInputList.Add( 58 + i, OUTXMARGINBOTTOM[i+1] );
+                OUTXMARGINBOTTOM[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( OUTXMARGINBOTTOM__AnalogSerialInput__ + i, OUTXMARGINBOTTOM__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( OUTXMARGINBOTTOM__AnalogSerialInput__ + i, OUTXMARGINBOTTOM[i+1] );
             }
             
-            FB_SETTVWALL = new Crestron.Logos.SplusObjects.AnalogOutput( 1, this );
-            m_AnalogOutputList.Add( 1, FB_SETTVWALL );
+            FB_SETTVWALL = new Crestron.Logos.SplusObjects.AnalogOutput( FB_SETTVWALL__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( FB_SETTVWALL__AnalogSerialOutput__, FB_SETTVWALL );
             
             FB_OUTXFORMAT = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                FB_OUTXFORMAT[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 10 + i, this );
-                m_AnalogOutputList.Add( 10 + i, FB_OUTXFORMAT[i+1] );
+                FB_OUTXFORMAT[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( FB_OUTXFORMAT__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( FB_OUTXFORMAT__AnalogSerialOutput__ + i, FB_OUTXFORMAT[i+1] );
             }
             
             FB_OUTXTYPE = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                FB_OUTXTYPE[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 18 + i, this );
-                m_AnalogOutputList.Add( 18 + i, FB_OUTXTYPE[i+1] );
+                FB_OUTXTYPE[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( FB_OUTXTYPE__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( FB_OUTXTYPE__AnalogSerialOutput__ + i, FB_OUTXTYPE[i+1] );
             }
             
             FB_SETVIDEOROUTING = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                FB_SETVIDEOROUTING[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 26 + i, this );
-                m_AnalogOutputList.Add( 26 + i, FB_SETVIDEOROUTING[i+1] );
+                FB_SETVIDEOROUTING[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( FB_SETVIDEOROUTING__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( FB_SETVIDEOROUTING__AnalogSerialOutput__ + i, FB_SETVIDEOROUTING[i+1] );
             }
             
             FB_SETAUDIOROUTING = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                FB_SETAUDIOROUTING[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 34 + i, this );
-                m_AnalogOutputList.Add( 34 + i, FB_SETAUDIOROUTING[i+1] );
+                FB_SETAUDIOROUTING[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( FB_SETAUDIOROUTING__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( FB_SETAUDIOROUTING__AnalogSerialOutput__ + i, FB_SETAUDIOROUTING[i+1] );
             }
             
             FB_OUTXMARGINLEFT = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                FB_OUTXMARGINLEFT[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 42 + i, this );
-                m_AnalogOutputList.Add( 42 + i, FB_OUTXMARGINLEFT[i+1] );
+                FB_OUTXMARGINLEFT[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( FB_OUTXMARGINLEFT__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( FB_OUTXMARGINLEFT__AnalogSerialOutput__ + i, FB_OUTXMARGINLEFT[i+1] );
             }
             
             FB_OUTXMARGINRIGHT = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                FB_OUTXMARGINRIGHT[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 50 + i, this );
-                m_AnalogOutputList.Add( 50 + i, FB_OUTXMARGINRIGHT[i+1] );
+                FB_OUTXMARGINRIGHT[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( FB_OUTXMARGINRIGHT__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( FB_OUTXMARGINRIGHT__AnalogSerialOutput__ + i, FB_OUTXMARGINRIGHT[i+1] );
             }
             
             FB_OUTXMARGINTOP = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                FB_OUTXMARGINTOP[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 58 + i, this );
-                m_AnalogOutputList.Add( 58 + i, FB_OUTXMARGINTOP[i+1] );
+                FB_OUTXMARGINTOP[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( FB_OUTXMARGINTOP__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( FB_OUTXMARGINTOP__AnalogSerialOutput__ + i, FB_OUTXMARGINTOP[i+1] );
             }
             
             FB_OUTXMARGINBOTTOM = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.AnalogOutput>( 8, this );
@@ -286,27 +286,27 @@ namespace UserModule_TORROBEX
                 m_AnalogOutputList.Add( FB_OUTXMARGINBOTTOM__AnalogSerialOutput__ + i, FB_OUTXMARGINBOTTOM[i+1] );
             }
             
-            RX_BUFFER = new Crestron.Logos.SplusObjects.StringInput( 0, 4096, this );
-            m_StringInputList.Add( 0, RX_BUFFER );
+            RX_BUFFER = new Crestron.Logos.SplusObjects.StringInput( RX_BUFFER__AnalogSerialInput__, 4096, this );
+            m_StringInputList.Add( RX_BUFFER__AnalogSerialInput__, RX_BUFFER );
             
-            TX_BUFFER = new Crestron.Logos.SplusObjects.StringOutput( 0, this );
-            m_StringOutputList.Add( 0, TX_BUFFER );
+            TX_BUFFER = new Crestron.Logos.SplusObjects.StringOutput( TX_BUFFER__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( TX_BUFFER__AnalogSerialOutput__, TX_BUFFER );
             
             FB_INXFORMAT = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                FB_INXFORMAT[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 2 + i, this );
-                m_StringOutputList.Add( 2 + i, FB_INXFORMAT[i+1] );
+                FB_INXFORMAT[i+1] = new Crestron.Logos.SplusObjects.StringOutput( FB_INXFORMAT__AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( FB_INXFORMAT__AnalogSerialOutput__ + i, FB_INXFORMAT[i+1] );
             }
             
-            DEVICE_OUTPUT_NUM = new Crestron.Logos.SplusObjects.UShortParameter( 10, this );
-            m_ParameterList.Add( 10, DEVICE_OUTPUT_NUM );
+            DEVICE_OUTPUT_NUM = new Crestron.Logos.SplusObjects.UShortParameter( DEVICE_OUTPUT_NUM__Parameter__, this );
+            m_ParameterList.Add( DEVICE_OUTPUT_NUM__Parameter__, DEVICE_OUTPUT_NUM );
             
-            DEVICE_INPUT_NUM = new Crestron.Logos.SplusObjects.UShortParameter( 11, this );
-            m_ParameterList.Add( 11, DEVICE_INPUT_NUM );
+            DEVICE_INPUT_NUM = new Crestron.Logos.SplusObjects.UShortParameter( DEVICE_INPUT_NUM__Parameter__, this );
+            m_ParameterList.Add( DEVICE_INPUT_NUM__Parameter__, DEVICE_INPUT_NUM );
             
-            DEBUGMODE = new Crestron.Logos.SplusObjects.UShortParameter( 12, this );
-            m_ParameterList.Add( 12, DEBUGMODE );
+            DEBUGMODE = new Crestron.Logos.SplusObjects.UShortParameter( DEBUGMODE__Parameter__, this );
+            m_ParameterList.Add( DEBUGMODE__Parameter__, DEBUGMODE );
             
             
             SETMARGIN1X1.OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( SETMARGIN1X1_OnPush_0, false ) );
