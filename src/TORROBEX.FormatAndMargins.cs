@@ -414,17 +414,17 @@ namespace UserModule_TORROBEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                ushort VIDEO = 0;
+                ushort CV_ROW = 0;
                 
-                ushort H = 0;
+                ushort CV_COLUME = 0;
                 
                 
                 __context__.SourceCodeLine = 530;
-                VIDEO = (ushort) ( 1 ) ; 
+                CV_ROW = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 531;
-                H = (ushort) ( 1 ) ; 
+                CV_COLUME = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 532;
-                MakeString ( TX_BUFFER , "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT1INIT[ 4 ], (short)G_TWPARAMETER.OUT1INIT[ 5 ], (short)G_TWPARAMETER.OUT1INIT[ 6 ], (short)G_TWPARAMETER.OUT1INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)CV_ROW, (short)CV_COLUME, (short)G_TWPARAMETER.OUT1INIT[ 4 ], (short)G_TWPARAMETER.OUT1INIT[ 5 ], (short)G_TWPARAMETER.OUT1INIT[ 6 ], (short)G_TWPARAMETER.OUT1INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -443,17 +443,17 @@ namespace UserModule_TORROBEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                ushort VIDEO = 0;
+                ushort CV_ROW = 0;
                 
-                ushort H = 0;
+                ushort CV_COLUME = 0;
                 
                 
                 __context__.SourceCodeLine = 540;
-                VIDEO = (ushort) ( 1 ) ; 
+                CV_ROW = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 541;
-                H = (ushort) ( 2 ) ; 
+                CV_COLUME = (ushort) ( 2 ) ; 
                 __context__.SourceCodeLine = 542;
-                MakeString ( TX_BUFFER , "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT2INIT[ 4 ], (short)G_TWPARAMETER.OUT2INIT[ 5 ], (short)G_TWPARAMETER.OUT2INIT[ 6 ], (short)G_TWPARAMETER.OUT2INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)CV_ROW, (short)CV_COLUME, (short)G_TWPARAMETER.OUT2INIT[ 4 ], (short)G_TWPARAMETER.OUT2INIT[ 5 ], (short)G_TWPARAMETER.OUT2INIT[ 6 ], (short)G_TWPARAMETER.OUT2INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -472,17 +472,17 @@ namespace UserModule_TORROBEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                ushort VIDEO = 0;
+                ushort CV_ROW = 0;
                 
-                ushort H = 0;
+                ushort CV_COLUME = 0;
                 
                 
                 __context__.SourceCodeLine = 551;
-                VIDEO = (ushort) ( 1 ) ; 
+                CV_ROW = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 552;
-                H = (ushort) ( 3 ) ; 
+                CV_COLUME = (ushort) ( 3 ) ; 
                 __context__.SourceCodeLine = 553;
-                MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT3INIT[ 4 ], (short)G_TWPARAMETER.OUT3INIT[ 5 ], (short)G_TWPARAMETER.OUT3INIT[ 6 ], (short)G_TWPARAMETER.OUT3INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)CV_ROW, (short)CV_COLUME, (short)G_TWPARAMETER.OUT3INIT[ 4 ], (short)G_TWPARAMETER.OUT3INIT[ 5 ], (short)G_TWPARAMETER.OUT3INIT[ 6 ], (short)G_TWPARAMETER.OUT3INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -501,17 +501,17 @@ namespace UserModule_TORROBEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                ushort VIDEO = 0;
+                ushort CV_ROW = 0;
                 
-                ushort H = 0;
+                ushort CV_COLUME = 0;
                 
                 
                 __context__.SourceCodeLine = 561;
-                VIDEO = (ushort) ( 1 ) ; 
+                CV_ROW = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 562;
-                H = (ushort) ( 4 ) ; 
+                CV_COLUME = (ushort) ( 4 ) ; 
                 __context__.SourceCodeLine = 563;
-                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT4INIT[ 4 ], (short)G_TWPARAMETER.OUT4INIT[ 5 ], (short)G_TWPARAMETER.OUT4INIT[ 6 ], (short)G_TWPARAMETER.OUT4INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)CV_ROW, (short)CV_COLUME, (short)G_TWPARAMETER.OUT4INIT[ 4 ], (short)G_TWPARAMETER.OUT4INIT[ 5 ], (short)G_TWPARAMETER.OUT4INIT[ 6 ], (short)G_TWPARAMETER.OUT4INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -530,17 +530,17 @@ namespace UserModule_TORROBEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                ushort VIDEO = 0;
+                ushort CV_ROW = 0;
                 
-                ushort H = 0;
+                ushort CV_COLUME = 0;
                 
                 
                 __context__.SourceCodeLine = 571;
-                VIDEO = (ushort) ( 2 ) ; 
+                CV_ROW = (ushort) ( 2 ) ; 
                 __context__.SourceCodeLine = 572;
-                H = (ushort) ( 1 ) ; 
+                CV_COLUME = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 573;
-                MakeString ( TX_BUFFER , "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT2INIT[ 4 ], (short)G_TWPARAMETER.OUT2INIT[ 5 ], (short)G_TWPARAMETER.OUT2INIT[ 6 ], (short)G_TWPARAMETER.OUT2INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)CV_ROW, (short)CV_COLUME, (short)G_TWPARAMETER.OUT2INIT[ 4 ], (short)G_TWPARAMETER.OUT2INIT[ 5 ], (short)G_TWPARAMETER.OUT2INIT[ 6 ], (short)G_TWPARAMETER.OUT2INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -559,17 +559,17 @@ namespace UserModule_TORROBEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                ushort VIDEO = 0;
+                ushort CV_ROW = 0;
                 
-                ushort H = 0;
+                ushort CV_COLUME = 0;
                 
                 
                 __context__.SourceCodeLine = 581;
-                VIDEO = (ushort) ( 2 ) ; 
+                CV_ROW = (ushort) ( 2 ) ; 
                 __context__.SourceCodeLine = 582;
-                H = (ushort) ( 1 ) ; 
+                CV_COLUME = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 583;
-                MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT3INIT[ 4 ], (short)G_TWPARAMETER.OUT3INIT[ 5 ], (short)G_TWPARAMETER.OUT3INIT[ 6 ], (short)G_TWPARAMETER.OUT3INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)CV_ROW, (short)CV_COLUME, (short)G_TWPARAMETER.OUT3INIT[ 4 ], (short)G_TWPARAMETER.OUT3INIT[ 5 ], (short)G_TWPARAMETER.OUT3INIT[ 6 ], (short)G_TWPARAMETER.OUT3INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -588,17 +588,17 @@ namespace UserModule_TORROBEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                ushort VIDEO = 0;
+                ushort CV_ROW = 0;
                 
-                ushort H = 0;
+                ushort CV_COLUME = 0;
                 
                 
                 __context__.SourceCodeLine = 591;
-                VIDEO = (ushort) ( 2 ) ; 
+                CV_ROW = (ushort) ( 2 ) ; 
                 __context__.SourceCodeLine = 592;
-                H = (ushort) ( 1 ) ; 
+                CV_COLUME = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 593;
-                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT4INIT[ 4 ], (short)G_TWPARAMETER.OUT4INIT[ 5 ], (short)G_TWPARAMETER.OUT4INIT[ 6 ], (short)G_TWPARAMETER.OUT4INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)CV_ROW, (short)CV_COLUME, (short)G_TWPARAMETER.OUT4INIT[ 4 ], (short)G_TWPARAMETER.OUT4INIT[ 5 ], (short)G_TWPARAMETER.OUT4INIT[ 6 ], (short)G_TWPARAMETER.OUT4INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }
@@ -617,17 +617,17 @@ namespace UserModule_TORROBEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                ushort VIDEO = 0;
+                ushort CV_ROW = 0;
                 
-                ushort H = 0;
+                ushort CV_COLUME = 0;
                 
                 
                 __context__.SourceCodeLine = 601;
-                VIDEO = (ushort) ( 2 ) ; 
+                CV_ROW = (ushort) ( 2 ) ; 
                 __context__.SourceCodeLine = 602;
-                H = (ushort) ( 1 ) ; 
+                CV_COLUME = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 603;
-                MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)VIDEO, (short)H, (short)G_TWPARAMETER.OUT5INIT[ 4 ], (short)G_TWPARAMETER.OUT5INIT[ 5 ], (short)G_TWPARAMETER.OUT5INIT[ 6 ], (short)G_TWPARAMETER.OUT5INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
+                MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)CV_ROW, (short)CV_COLUME, (short)G_TWPARAMETER.OUT5INIT[ 4 ], (short)G_TWPARAMETER.OUT5INIT[ 5 ], (short)G_TWPARAMETER.OUT5INIT[ 6 ], (short)G_TWPARAMETER.OUT5INIT[ 7 ], (short)SETVIDEOROUTING[ 1 ].UshortValue ) ; 
                 
                 
                 }

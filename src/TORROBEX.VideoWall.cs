@@ -15,16 +15,16 @@ namespace UserModule_TORROBEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-                ushort CV_LEFT = 0;
-                ushort CV_RIGTH = 0;
+                ushort CV_ROW = 0;
+                ushort CV_COLUME = 0;
 
                 
                 __context__.SourceCodeLine = 611;
-                CV_LEFT = (ushort) (2)                       ;
+                CV_ROW = (ushort) (2)                       ;
                 __context__.SourceCodeLine = 612;
-                CV_RIGTH = (ushort) (2)                       ;
+                CV_COLUME = (ushort) (2)                       ;
                 __context__.SourceCodeLine = 613;
-                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT4INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+                MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT4INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
                 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -41,16 +41,16 @@ namespace UserModule_TORROBEX
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-            ushort CV_LEFT = 0;
-            ushort CV_RIGTH = 0;
+            ushort CV_ROW = 0;
+            ushort CV_COLUME = 0;
 
             
             __context__.SourceCodeLine = 620;
-            CV_LEFT = (ushort) (2)                       ;
+            CV_ROW = (ushort) (2)                       ;
             __context__.SourceCodeLine = 621;
-            CV_RIGTH = (ushort) (2)                       ;
+            CV_COLUME = (ushort) (2)                       ;
             __context__.SourceCodeLine = 622;
-            MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT5INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+            MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT5INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -67,16 +67,16 @@ object SETMARGIN2X2_OUT6_OnPush_10(object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-        ushort CV_LEFT = 0;
-        ushort CV_RIGTH = 0;
+        ushort CV_ROW = 0;
+        ushort CV_COLUME = 0;
 
         
         __context__.SourceCodeLine = 631;
-        CV_LEFT = (ushort) (2)                       ;
+        CV_ROW = (ushort) (2)                       ;
         __context__.SourceCodeLine = 632;
-        CV_RIGTH = (ushort) (2)                       ;
+        CV_COLUME = (ushort) (2)                       ;
         __context__.SourceCodeLine = 633;
-        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT6INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT6INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -93,16 +93,16 @@ object SETMARGIN2X3_OUT6_OnPush_11(object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-        ushort CV_LEFT = 0;
-        ushort CV_RIGTH = 0;
+        ushort CV_ROW = 0;
+        ushort CV_COLUME = 0;
 
         
         __context__.SourceCodeLine = 640;
-        CV_LEFT = (ushort) (2)                       ;
+        CV_ROW = (ushort) (2)                       ;
         __context__.SourceCodeLine = 641;
-        CV_RIGTH = (ushort) (3)                       ;
+        CV_COLUME = (ushort) (3)                       ;
         __context__.SourceCodeLine = 642;
-        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT6INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT6INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -119,16 +119,16 @@ object SETMARGIN2X3_OUT7_OnPush_12(object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-        ushort CV_LEFT = 0;
-        ushort CV_RIGTH = 0;
+        ushort CV_ROW = 0;
+        ushort CV_COLUME = 0;
 
         
         __context__.SourceCodeLine = 650;
-        CV_LEFT = (ushort) (2)                       ;
+        CV_ROW = (ushort) (2)                       ;
         __context__.SourceCodeLine = 651;
-        CV_RIGTH = (ushort) (3)                       ;
+        CV_COLUME = (ushort) (3)                       ;
         __context__.SourceCodeLine = 652;
-        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT7INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT7INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -145,16 +145,16 @@ object SETMARGIN2X4_OnPush_13(object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-        ushort CV_LEFT = 0;
-        ushort CV_RIGTH = 0;
+        ushort CV_ROW = 0;
+        ushort CV_COLUME = 0;
 
         
         __context__.SourceCodeLine = 661;
-        CV_LEFT = (ushort) (2)                       ;
+        CV_ROW = (ushort) (2)                       ;
         __context__.SourceCodeLine = 662;
-        CV_RIGTH = (ushort) (4)                       ;
+        CV_COLUME = (ushort) (4)                       ;
         __context__.SourceCodeLine = 663;
-        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT8INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT8INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -171,16 +171,16 @@ object SETMARGIN3X1_OnPush_14(object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-        ushort CV_LEFT = 0;
-        ushort CV_RIGTH = 0;
+        ushort CV_ROW = 0;
+        ushort CV_COLUME = 0;
 
         
         __context__.SourceCodeLine = 671;
-        CV_LEFT = (ushort) (3)                       ;
+        CV_ROW = (ushort) (3)                       ;
         __context__.SourceCodeLine = 672;
-        CV_RIGTH = (ushort) (1)                       ;
+        CV_COLUME = (ushort) (1)                       ;
         __context__.SourceCodeLine = 673;
-        MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT3INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT3INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT3INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT3INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT3INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT3INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT3INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT3INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -197,16 +197,16 @@ object SETMARGIN3X1_OUT5_OnPush_15(object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-        ushort CV_LEFT = 0;
-        ushort CV_RIGTH = 0;
+        ushort CV_ROW = 0;
+        ushort CV_COLUME = 0;
 
         
         __context__.SourceCodeLine = 682;
-        CV_LEFT = (ushort) (3)                       ;
+        CV_ROW = (ushort) (3)                       ;
         __context__.SourceCodeLine = 683;
-        CV_RIGTH = (ushort) (1)                       ;
+        CV_COLUME = (ushort) (1)                       ;
         __context__.SourceCodeLine = 684;
-        MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT5INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT5INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT5INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -223,16 +223,16 @@ object SETMARGIN3X2_OnPush_16(object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-        ushort CV_LEFT = 0;
-        ushort CV_RIGTH = 0;
+        ushort CV_ROW = 0;
+        ushort CV_COLUME = 0;
 
         
         __context__.SourceCodeLine = 693;
-        CV_LEFT = (ushort) (3)                       ;
+        CV_ROW = (ushort) (3)                       ;
         __context__.SourceCodeLine = 694;
-        CV_RIGTH = (ushort) (2)                       ;
+        CV_COLUME = (ushort) (2)                       ;
         __context__.SourceCodeLine = 695;
-        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT6INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT6INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT6INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -249,16 +249,16 @@ object SETMARGIN4X1_OnPush_17(object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-        ushort CV_LEFT = 0;
-        ushort CV_RIGTH = 0;
+        ushort CV_ROW = 0;
+        ushort CV_COLUME = 0;
 
         
         __context__.SourceCodeLine = 703;
-        CV_LEFT = (ushort) (4)                       ;
+        CV_ROW = (ushort) (4)                       ;
         __context__.SourceCodeLine = 704;
-        CV_RIGTH = (ushort) (1)                       ;
+        CV_COLUME = (ushort) (1)                       ;
         __context__.SourceCodeLine = 705;
-        MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT4INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT4INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT4INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -275,16 +275,16 @@ object SETMARGIN4X1_OUT7_OnPush_18(object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-        ushort CV_LEFT = 0;
-        ushort CV_RIGTH = 0;
+        ushort CV_ROW = 0;
+        ushort CV_COLUME = 0;
 
         
         __context__.SourceCodeLine = 712;
-        CV_LEFT = (ushort) (4)                       ;
+        CV_ROW = (ushort) (4)                       ;
         __context__.SourceCodeLine = 713;
-        CV_RIGTH = (ushort) (1)                       ;
+        CV_COLUME = (ushort) (1)                       ;
         __context__.SourceCodeLine = 714;
-        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT7INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT7INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT7INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
@@ -301,16 +301,16 @@ object SETMARGIN4X2_OnPush_19(object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
 
-        ushort CV_LEFT = 0;
-        ushort CV_RIGTH = 0;
+        ushort CV_ROW = 0;
+        ushort CV_COLUME = 0;
 
         
         __context__.SourceCodeLine = 725;
-        CV_LEFT = (ushort) (4)                       ;
+        CV_ROW = (ushort) (4)                       ;
         __context__.SourceCodeLine = 726;
-        CV_RIGTH = (ushort) (2)                       ;
+        CV_COLUME = (ushort) (2)                       ;
         __context__.SourceCodeLine = 727;
-        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_LEFT ), (short)( CV_RIGTH ), (short)( G_TWPARAMETER.OUT8INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\u000D", (short)( G_TVWALL_ROW ), (short)( G_TVWALL_COLUME ), (short)( CV_ROW ), (short)( CV_COLUME ), (short)( G_TWPARAMETER.OUT8INIT[ 4 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 5 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 6 ] ), (short)( G_TWPARAMETER.OUT8INIT[ 7 ] ), (short)( SETVIDEOROUTING[ 1 ].UshortValue ) ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
