@@ -357,21 +357,21 @@ private void SETTVWALLMODE (  SplusExecutionContext __context__, ushort SP_MODE 
     
 private void SETTVWALLCANCEL (  SplusExecutionContext __context__, ushort SP_MODE ) 
     { 
-    ushort CV_MAXROW = 0;
-    ushort CV_COLUME = 0;
+    ushort CV_MAXOUTPUT = 0;
+    ushort CV_OUTPUT = 0;
     
     
     __context__.SourceCodeLine = 783;
     GETTVWALLROWCOLUME (  __context__ , (ushort)( SP_MODE )) ; 
     __context__.SourceCodeLine = 784;
-    CV_MAXROW = (ushort) ((G_TVWALL_COLUME * G_TVWALL_ROW)) ; 
+    CV_MAXOUTPUT = (ushort) ((G_TVWALL_COLUME * G_TVWALL_ROW)) ; 
     __context__.SourceCodeLine = 785;
-    ushort __FN_FOREND_VAL__1 = (ushort) ( CV_MAXROW ); 
+    ushort __FN_FOREND_VAL__1 = (ushort) ( CV_MAXOUTPUT ); 
     int __FN_FORSTEP_VAL__1 = (int)1; 
-    for ( CV_COLUME  = 1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (CV_COLUME  >= 1) && (CV_COLUME  <= __FN_FOREND_VAL__1) ) : ( (CV_COLUME  <= 1) && (CV_COLUME  >= __FN_FOREND_VAL__1) ) ; CV_COLUME  += (ushort)__FN_FORSTEP_VAL__1) 
+    for ( CV_OUTPUT  = 1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (CV_OUTPUT  >= 1) && (CV_OUTPUT  <= __FN_FOREND_VAL__1) ) : ( (CV_OUTPUT  <= 1) && (CV_OUTPUT  >= __FN_FOREND_VAL__1) ) ; CV_OUTPUT  += (ushort)__FN_FORSTEP_VAL__1) 
         { 
         __context__.SourceCodeLine = 786;
-        MakeString ( TX_BUFFER , "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\u000D", (short)( CV_COLUME ), (short)( 1 ), (short)( 1 ), (short)( 1 ), (short)( 1 ), (short)( 0 ), (short)( 0 ), (short)( 0 ), (short)( 0 ), (short)( 1 ) ) ; 
+        MakeString ( TX_BUFFER , "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\u000D", (short)( CV_OUTPUT ), (short)( 1 ), (short)( 1 ), (short)( 1 ), (short)( 1 ), (short)( 0 ), (short)( 0 ), (short)( 0 ), (short)( 0 ), (short)( 1 ) ) ; 
         __context__.SourceCodeLine = 787;
         Functions.Delay ( (ushort) ( 20 )) ; 
         __context__.SourceCodeLine = 785;
