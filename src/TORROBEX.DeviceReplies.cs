@@ -10,7 +10,7 @@ namespace UserModule_TORROBEX
     {
         private void ANALYSISDATAFROMDEVICE (SplusExecutionContext __context__, CrestronString DATA ) 
             { 
-            ushort ADEIOPORTX = 0;
+            ushort AUDIOINPORTX = 0;
             
             ushort AUDIOOUTPORTX = 0;
             
@@ -125,14 +125,14 @@ namespace UserModule_TORROBEX
                         __context__.SourceCodeLine = 866;
                         _COSTR_ . UpdateValue ( Functions.Remove ( " AUDIO-SRC " , DATA )  ) ; 
                         __context__.SourceCodeLine = 867;
-                        ADEIOPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
+                        AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                         __context__.SourceCodeLine = 869;
                         if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "EMBEDDED"  , DATA ))  ) ) 
                             { 
                             __context__.SourceCodeLine = 871;
-                            FB_SETINXAUDIOLR [ ADEIOPORTX] . Value = (ushort) ( 0 ) ; 
+                            FB_SETINXAUDIOLR [ AUDIOINPORTX] . Value = (ushort) ( 0 ) ; 
                             __context__.SourceCodeLine = 872;
-                            FB_SETINXAUDIOEMBEDDED [ ADEIOPORTX] . Value = (ushort) ( 1 ) ; 
+                            FB_SETINXAUDIOEMBEDDED [ AUDIOINPORTX] . Value = (ushort) ( 1 ) ; 
                             } 
                         
                         else 
@@ -141,9 +141,9 @@ namespace UserModule_TORROBEX
                             if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "L/R"  , DATA ))  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 876;
-                                FB_SETINXAUDIOEMBEDDED [ ADEIOPORTX] . Value = (ushort) ( 0 ) ; 
+                                FB_SETINXAUDIOEMBEDDED [ AUDIOINPORTX] . Value = (ushort) ( 0 ) ; 
                                 __context__.SourceCodeLine = 877;
-                                FB_SETINXAUDIOLR [ ADEIOPORTX] . Value = (ushort) ( 1 ) ; 
+                                FB_SETINXAUDIOLR [ AUDIOINPORTX] . Value = (ushort) ( 1 ) ; 
                                 } 
                             
                             }
@@ -163,14 +163,14 @@ namespace UserModule_TORROBEX
                             if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "IN", _COSTR_1 ))  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 894;
-                                ADEIOPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
+                                AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                                 __context__.SourceCodeLine = 895;
                                 AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
                                 __context__.SourceCodeLine = 896;
                                 if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "ALL"  , DATA ))  ) ) 
                                     { 
                                     __context__.SourceCodeLine = 898;
-                                    ADEIOPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
+                                    AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                                     __context__.SourceCodeLine = 899;
                                     ushort __FN_FORSTART_VAL__3 = (ushort) ( 1 ) ;
                                     ushort __FN_FOREND_VAL__3 = (ushort)DEVICE_OUTPUT_NUM.Value; 
@@ -178,7 +178,7 @@ namespace UserModule_TORROBEX
                                     for ( _FNLV0  = __FN_FORSTART_VAL__3; (__FN_FORSTEP_VAL__3 > 0)  ? ( (_FNLV0 >= __FN_FORSTART_VAL__3) && (_FNLV0 <= __FN_FOREND_VAL__3) ) : ( (_FNLV0 <= __FN_FORSTART_VAL__3) && (_FNLV0 >= __FN_FOREND_VAL__3) ) ; _FNLV0  += (ushort)__FN_FORSTEP_VAL__3) 
                                         { 
                                         __context__.SourceCodeLine = 901;
-                                        FB_SETVIDEOROUTING [ _FNLV0] . Value = (ushort) ( ADEIOPORTX ) ; 
+                                        FB_SETVIDEOROUTING [ _FNLV0] . Value = (ushort) ( AUDIOINPORTX ) ; 
                                         __context__.SourceCodeLine = 899;
                                         } 
                                     
@@ -192,7 +192,7 @@ namespace UserModule_TORROBEX
                                         __context__.SourceCodeLine = 904;
                                         AUDIOOUTPORT [ 0] = (ushort) ( 1 ) ; 
                                         __context__.SourceCodeLine = 904;
-                                        G_TWPARAMETER.TWINPUTPORT[ 0] = (ushort) ( ADEIOPORTX ) ; }
+                                        G_TWPARAMETER.TWINPUTPORT[ 0] = (ushort) ( AUDIOINPORTX ) ; }
                                     
                                     else 
                                         {
@@ -202,7 +202,7 @@ namespace UserModule_TORROBEX
                                             __context__.SourceCodeLine = 905;
                                             AUDIOOUTPORT [ 1] = (ushort) ( 2 ) ; 
                                             __context__.SourceCodeLine = 905;
-                                            G_TWPARAMETER.TWINPUTPORT[ 1] = (ushort) ( ADEIOPORTX ) ; }
+                                            G_TWPARAMETER.TWINPUTPORT[ 1] = (ushort) ( AUDIOINPORTX ) ; }
                                         
                                         else 
                                             {
@@ -212,7 +212,7 @@ namespace UserModule_TORROBEX
                                                 __context__.SourceCodeLine = 906;
                                                 AUDIOOUTPORT [ 2] = (ushort) ( 3 ) ; 
                                                 __context__.SourceCodeLine = 906;
-                                                G_TWPARAMETER.TWINPUTPORT[ 2] = (ushort) ( ADEIOPORTX ) ; }
+                                                G_TWPARAMETER.TWINPUTPORT[ 2] = (ushort) ( AUDIOINPORTX ) ; }
                                             
                                             else 
                                                 {
@@ -222,7 +222,7 @@ namespace UserModule_TORROBEX
                                                     __context__.SourceCodeLine = 907;
                                                     AUDIOOUTPORT [ 3] = (ushort) ( 4 ) ; 
                                                     __context__.SourceCodeLine = 907;
-                                                    G_TWPARAMETER.TWINPUTPORT[ 3] = (ushort) ( ADEIOPORTX ) ; }
+                                                    G_TWPARAMETER.TWINPUTPORT[ 3] = (ushort) ( AUDIOINPORTX ) ; }
                                                 
                                                 else 
                                                     {
@@ -232,7 +232,7 @@ namespace UserModule_TORROBEX
                                                         __context__.SourceCodeLine = 908;
                                                         AUDIOOUTPORT [ 4] = (ushort) ( 5 ) ; 
                                                         __context__.SourceCodeLine = 908;
-                                                        G_TWPARAMETER.TWINPUTPORT[ 4] = (ushort) ( ADEIOPORTX ) ; }
+                                                        G_TWPARAMETER.TWINPUTPORT[ 4] = (ushort) ( AUDIOINPORTX ) ; }
                                                     
                                                     else 
                                                         {
@@ -242,7 +242,7 @@ namespace UserModule_TORROBEX
                                                             __context__.SourceCodeLine = 909;
                                                             AUDIOOUTPORT [ 5] = (ushort) ( 6 ) ; 
                                                             __context__.SourceCodeLine = 909;
-                                                            G_TWPARAMETER.TWINPUTPORT[ 5] = (ushort) ( ADEIOPORTX ) ; }
+                                                            G_TWPARAMETER.TWINPUTPORT[ 5] = (ushort) ( AUDIOINPORTX ) ; }
                                                         
                                                         else 
                                                             {
@@ -252,7 +252,7 @@ namespace UserModule_TORROBEX
                                                                 __context__.SourceCodeLine = 910;
                                                                 AUDIOOUTPORT [ 6] = (ushort) ( 7 ) ; 
                                                                 __context__.SourceCodeLine = 910;
-                                                                G_TWPARAMETER.TWINPUTPORT[ 6] = (ushort) ( ADEIOPORTX ) ; }
+                                                                G_TWPARAMETER.TWINPUTPORT[ 6] = (ushort) ( AUDIOINPORTX ) ; }
                                                             
                                                             else 
                                                                 {
@@ -262,7 +262,7 @@ namespace UserModule_TORROBEX
                                                                     __context__.SourceCodeLine = 911;
                                                                     AUDIOOUTPORT [ 7] = (ushort) ( 8 ) ; 
                                                                     __context__.SourceCodeLine = 911;
-                                                                    G_TWPARAMETER.TWINPUTPORT[ 7] = (ushort) ( ADEIOPORTX ) ; }
+                                                                    G_TWPARAMETER.TWINPUTPORT[ 7] = (ushort) ( AUDIOINPORTX ) ; }
                                                                 
                                                                 }
                                                             
@@ -281,7 +281,7 @@ namespace UserModule_TORROBEX
                                     }
                                 
                                 __context__.SourceCodeLine = 913;
-                                VIDEOROUTINGDISPOSE (  __context__ , (ushort)( ADEIOPORTX ), (ushort)( AUDIOOUTPORTX )) ; 
+                                VIDEOROUTINGDISPOSE (  __context__ , (ushort)( AUDIOINPORTX ), (ushort)( AUDIOOUTPORTX )) ; 
                                 __context__.SourceCodeLine = 914;
                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOMODE_FLAG == 0 ))  ) ) 
                                     { 
@@ -313,14 +313,14 @@ namespace UserModule_TORROBEX
                                     __context__.SourceCodeLine = 928;
                                     AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
                                     __context__.SourceCodeLine = 929;
-                                    ADEIOPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
+                                    AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                                     __context__.SourceCodeLine = 931;
                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORTX == 1 ))  ) ) 
                                         {
                                         __context__.SourceCodeLine = 931;
                                         AUDIOOUTPORT [ 0] = (ushort) ( 1 ) ; 
                                         __context__.SourceCodeLine = 931;
-                                        G_TWPARAMETER.TWINPUTPORT[ 0] = (ushort) ( ADEIOPORTX ) ; }
+                                        G_TWPARAMETER.TWINPUTPORT[ 0] = (ushort) ( AUDIOINPORTX ) ; }
                                     
                                     else 
                                         {
@@ -330,7 +330,7 @@ namespace UserModule_TORROBEX
                                             __context__.SourceCodeLine = 932;
                                             AUDIOOUTPORT [ 1] = (ushort) ( 2 ) ; 
                                             __context__.SourceCodeLine = 932;
-                                            G_TWPARAMETER.TWINPUTPORT[ 1] = (ushort) ( ADEIOPORTX ) ; }
+                                            G_TWPARAMETER.TWINPUTPORT[ 1] = (ushort) ( AUDIOINPORTX ) ; }
                                         
                                         else 
                                             {
@@ -340,7 +340,7 @@ namespace UserModule_TORROBEX
                                                 __context__.SourceCodeLine = 933;
                                                 AUDIOOUTPORT [ 2] = (ushort) ( 3 ) ; 
                                                 __context__.SourceCodeLine = 933;
-                                                G_TWPARAMETER.TWINPUTPORT[ 2] = (ushort) ( ADEIOPORTX ) ; }
+                                                G_TWPARAMETER.TWINPUTPORT[ 2] = (ushort) ( AUDIOINPORTX ) ; }
                                             
                                             else 
                                                 {
@@ -350,7 +350,7 @@ namespace UserModule_TORROBEX
                                                     __context__.SourceCodeLine = 934;
                                                     AUDIOOUTPORT [ 3] = (ushort) ( 4 ) ; 
                                                     __context__.SourceCodeLine = 934;
-                                                    G_TWPARAMETER.TWINPUTPORT[ 3] = (ushort) ( ADEIOPORTX ) ; }
+                                                    G_TWPARAMETER.TWINPUTPORT[ 3] = (ushort) ( AUDIOINPORTX ) ; }
                                                 
                                                 else 
                                                     {
@@ -360,7 +360,7 @@ namespace UserModule_TORROBEX
                                                         __context__.SourceCodeLine = 935;
                                                         AUDIOOUTPORT [ 4] = (ushort) ( 5 ) ; 
                                                         __context__.SourceCodeLine = 935;
-                                                        G_TWPARAMETER.TWINPUTPORT[ 4] = (ushort) ( ADEIOPORTX ) ; }
+                                                        G_TWPARAMETER.TWINPUTPORT[ 4] = (ushort) ( AUDIOINPORTX ) ; }
                                                     
                                                     else 
                                                         {
@@ -370,7 +370,7 @@ namespace UserModule_TORROBEX
                                                             __context__.SourceCodeLine = 936;
                                                             AUDIOOUTPORT [ 5] = (ushort) ( 6 ) ; 
                                                             __context__.SourceCodeLine = 936;
-                                                            G_TWPARAMETER.TWINPUTPORT[ 5] = (ushort) ( ADEIOPORTX ) ; }
+                                                            G_TWPARAMETER.TWINPUTPORT[ 5] = (ushort) ( AUDIOINPORTX ) ; }
                                                         
                                                         else 
                                                             {
@@ -380,7 +380,7 @@ namespace UserModule_TORROBEX
                                                                 __context__.SourceCodeLine = 937;
                                                                 AUDIOOUTPORT [ 6] = (ushort) ( 7 ) ; 
                                                                 __context__.SourceCodeLine = 937;
-                                                                G_TWPARAMETER.TWINPUTPORT[ 6] = (ushort) ( ADEIOPORTX ) ; }
+                                                                G_TWPARAMETER.TWINPUTPORT[ 6] = (ushort) ( AUDIOINPORTX ) ; }
                                                             
                                                             else 
                                                                 {
@@ -390,7 +390,7 @@ namespace UserModule_TORROBEX
                                                                     __context__.SourceCodeLine = 938;
                                                                     AUDIOOUTPORT [ 7] = (ushort) ( 8 ) ; 
                                                                     __context__.SourceCodeLine = 938;
-                                                                    G_TWPARAMETER.TWINPUTPORT[ 7] = (ushort) ( ADEIOPORTX ) ; }
+                                                                    G_TWPARAMETER.TWINPUTPORT[ 7] = (ushort) ( AUDIOINPORTX ) ; }
                                                                 
                                                                 }
                                                             
@@ -407,7 +407,7 @@ namespace UserModule_TORROBEX
                                         }
                                     
                                     __context__.SourceCodeLine = 939;
-                                    VIDEOROUTINGDISPOSE (  __context__ , (ushort)( ADEIOPORTX ), (ushort)( AUDIOOUTPORTX )) ; 
+                                    VIDEOROUTINGDISPOSE (  __context__ , (ushort)( AUDIOINPORTX ), (ushort)( AUDIOOUTPORTX )) ; 
                                     __context__.SourceCodeLine = 941;
                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOMODE_FLAG == 0 ))  ) ) 
                                         { 
@@ -448,11 +448,11 @@ namespace UserModule_TORROBEX
                                 if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "IN", _COSTR_1 ))  ) ) 
                                     { 
                                     __context__.SourceCodeLine = 966;
-                                    ADEIOPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
+                                    AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                                     __context__.SourceCodeLine = 967;
                                     AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
                                     __context__.SourceCodeLine = 968;
-                                    FB_SETAUDIOROUTING [ AUDIOOUTPORTX] . Value = (ushort) ( ADEIOPORTX ) ; 
+                                    FB_SETAUDIOROUTING [ AUDIOOUTPORTX] . Value = (ushort) ( AUDIOINPORTX ) ; 
                                     } 
                                 
                                 else 
@@ -463,9 +463,9 @@ namespace UserModule_TORROBEX
                                         __context__.SourceCodeLine = 975;
                                         AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
                                         __context__.SourceCodeLine = 976;
-                                        ADEIOPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
+                                        AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                                         __context__.SourceCodeLine = 977;
-                                        FB_SETAUDIOROUTING [ AUDIOOUTPORTX] . Value = (ushort) ( ADEIOPORTX ) ; 
+                                        FB_SETAUDIOROUTING [ AUDIOOUTPORTX] . Value = (ushort) ( AUDIOINPORTX ) ; 
                                         } 
                                     
                                     }
@@ -480,9 +480,9 @@ namespace UserModule_TORROBEX
                                     __context__.SourceCodeLine = 986;
                                     _COSTR_ . UpdateValue ( Functions.Remove ( " IN-SIGNAL " , DATA )  ) ; 
                                     __context__.SourceCodeLine = 988;
-                                    ADEIOPORTX = (ushort) ( Functions.Atoi( _COSTR_ ) ) ; 
+                                    AUDIOINPORTX = (ushort) ( Functions.Atoi( _COSTR_ ) ) ; 
                                     __context__.SourceCodeLine = 994;
-                                    SINGALFORMATPROCE (  __context__ , 2, (ushort)( ADEIOPORTX ), (ushort)( 0 ), DATA, 1) ; 
+                                    SINGALFORMATPROCE (  __context__ , 2, (ushort)( AUDIOINPORTX ), (ushort)( 0 ), DATA, 1) ; 
                                     } 
                                 
                                 else 
