@@ -1,7 +1,7 @@
 using Xunit;
 using static Host;
 
-// One test a job, as ../shared/JOBS.md lists them.
+// One test for each thing the module does for its user.
 public class JobTests
 {
     [Fact]
@@ -33,7 +33,7 @@ public class JobTests
         Assert.Equal(new[] { Tx("SET IN1 VIDEO OUT2") }, Run("SETVIDEOROUTING[2] 1"));
     }
 
-    // Job 6, route audio, is RuleTests.AudioRoutingSendsInputThenOutput.
+    // Routing audio is tested in RuleTests.AudioRoutingSendsInputThenOutput.
 
     [Fact]
     public void SetOutputFormat()

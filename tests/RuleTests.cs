@@ -1,7 +1,7 @@
 using Xunit;
 using static Host;
 
-// The rules and branches the jobs rest on.
+// The rules and branches that work rests on.
 public class RuleTests
 {
     [Fact]
