@@ -8,8 +8,8 @@ namespace UserModule_TORROBEX
     {
         private void SINGALFORMATPROCE ( SplusExecutionContext __context__, ushort DISPOSEMODE , ushort PORT , ushort FORMATNUMBER , CrestronString SIGNALFORMAT , ushort SIGNALSOURCE ) 
             { 
-            CrestronString INSIGNALFORMAT;
-            INSIGNALFORMAT  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 128, this );
+            CrestronString CMD;
+            CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 128, this );
             
             ushort TEMPVALUE = 0;
             
@@ -25,9 +25,9 @@ namespace UserModule_TORROBEX
                     case ( 1 ) : 
                         {
                         __context__.SourceCodeLine = 384;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 3840x2160p60\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 3840x2160p60\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 384;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 384;
                         break ; 
                         } 
@@ -35,9 +35,9 @@ namespace UserModule_TORROBEX
                     case ( 2 ) : 
                         {
                         __context__.SourceCodeLine = 385;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 3840x2160p50\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 3840x2160p50\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 385;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 385;
                         break ; 
                         } 
@@ -45,9 +45,9 @@ namespace UserModule_TORROBEX
                     case ( 3 ) : 
                         {
                         __context__.SourceCodeLine = 386;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 3840x2160p30\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 3840x2160p30\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 386;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 386;
                         break ; 
                         } 
@@ -55,9 +55,9 @@ namespace UserModule_TORROBEX
                     case ( 4 ) : 
                         {
                         __context__.SourceCodeLine = 387;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 3840x2160p25\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 3840x2160p25\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 387;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 387;
                         break ; 
                         } 
@@ -65,9 +65,9 @@ namespace UserModule_TORROBEX
                     case ( 5 ) : 
                         {
                         __context__.SourceCodeLine = 389;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1920x1200p60\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1920x1200p60\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 389;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 389;
                         break ; 
                         } 
@@ -75,9 +75,9 @@ namespace UserModule_TORROBEX
                     case ( 6 ) : 
                         {
                         __context__.SourceCodeLine = 390;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1920x1080p60\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1920x1080p60\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 390;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 390;
                         break ; 
                         } 
@@ -85,9 +85,9 @@ namespace UserModule_TORROBEX
                     case ( 7 ) : 
                         {
                         __context__.SourceCodeLine = 391;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1920x1080p50\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1920x1080p50\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 391;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 391;
                         break ; 
                         } 
@@ -95,9 +95,9 @@ namespace UserModule_TORROBEX
                     case ( 8 ) : 
                         {
                         __context__.SourceCodeLine = 392;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1600x1200p60\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1600x1200p60\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 392;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 392;
                         break ; 
                         } 
@@ -105,9 +105,9 @@ namespace UserModule_TORROBEX
                     case ( 9 ) : 
                         {
                         __context__.SourceCodeLine = 394;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1400x1050p60\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1400x1050p60\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 394;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 394;
                         break ; 
                         } 
@@ -115,9 +115,9 @@ namespace UserModule_TORROBEX
                     case ( 10 ) : 
                         {
                         __context__.SourceCodeLine = 395;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1366x768p60\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1366x768p60\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 395;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 395;
                         break ; 
                         } 
@@ -125,9 +125,9 @@ namespace UserModule_TORROBEX
                     case ( 11 ) : 
                         {
                         __context__.SourceCodeLine = 396;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1360x768p60\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1360x768p60\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 396;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 396;
                         break ; 
                         } 
@@ -135,9 +135,9 @@ namespace UserModule_TORROBEX
                     case ( 12 ) : 
                         {
                         __context__.SourceCodeLine = 397;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1280x1024p60\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1280x1024p60\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 397;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 397;
                         break ; 
                         } 
@@ -145,9 +145,9 @@ namespace UserModule_TORROBEX
                     case ( 13 ) : 
                         {
                         __context__.SourceCodeLine = 399;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1280x768p60\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1280x768p60\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 399;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 399;
                         break ; 
                         } 
@@ -155,9 +155,9 @@ namespace UserModule_TORROBEX
                     case ( 14 ) : 
                         {
                         __context__.SourceCodeLine = 400;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1280x720p50\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1280x720p50\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 400;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 400;
                         break ; 
                         } 
@@ -165,9 +165,9 @@ namespace UserModule_TORROBEX
                     case ( 15 ) : 
                         {
                         __context__.SourceCodeLine = 401;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1280x720p60\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1280x720p60\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 401;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 401;
                         break ; 
                         } 
@@ -175,9 +175,9 @@ namespace UserModule_TORROBEX
                     case ( 16 ) : 
                         {
                         __context__.SourceCodeLine = 402;
-                        MakeString ( INSIGNALFORMAT , "SET OUT{0:d} OUT-SIGNAL 1024x768p60\r", (short)PORT ) ; 
+                        MakeString ( CMD , "SET OUT{0:d} OUT-SIGNAL 1024x768p60\r", (short)PORT ) ; 
                         __context__.SourceCodeLine = 402;
-                        TX_BUFFER  .UpdateValue ( INSIGNALFORMAT  ) ; 
+                        TX_BUFFER  .UpdateValue ( CMD  ) ; 
                         __context__.SourceCodeLine = 402;
                         break ; 
                         } 
