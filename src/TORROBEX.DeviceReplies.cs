@@ -14,9 +14,9 @@ namespace UserModule_TORROBEX
             
             ushort AUDIOOUTPORTX = 0;
             
-            CrestronString _COSTR_ = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 512, this );
-            CrestronString _COSTR_1 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 64, this );
-            ushort _FNLV0 = 0;
+            CrestronString CUT_STR = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 512, this );
+            CrestronString CUT_PREFIX = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 64, this );
+            ushort I = 0;
             
             
             __context__.SourceCodeLine = 802;
@@ -26,10 +26,10 @@ namespace UserModule_TORROBEX
                 ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
                 ushort __FN_FOREND_VAL__1 = (ushort) ( 8 ) ; 
                 int __FN_FORSTEP_VAL__1 = (int)1; 
-                for ( _FNLV0  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (_FNLV0 >= __FN_FORSTART_VAL__1) && (_FNLV0 <= __FN_FOREND_VAL__1) ) : ( (_FNLV0 <= __FN_FORSTART_VAL__1) && (_FNLV0 >= __FN_FOREND_VAL__1) ) ; _FNLV0  += (ushort)__FN_FORSTEP_VAL__1) 
+                for ( I  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (I >= __FN_FORSTART_VAL__1) && (I <= __FN_FOREND_VAL__1) ) : ( (I <= __FN_FORSTART_VAL__1) && (I >= __FN_FOREND_VAL__1) ) ; I  += (ushort)__FN_FORSTEP_VAL__1) 
                     { 
                     __context__.SourceCodeLine = 806;
-                    FB_PRESET [ _FNLV0] . Value = (ushort) ( 0 ) ; 
+                    FB_PRESET [ I] . Value = (ushort) ( 0 ) ; 
                     __context__.SourceCodeLine = 804;
                     } 
                 
@@ -41,7 +41,7 @@ namespace UserModule_TORROBEX
             if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "SYS AUDIO-SWMODE"  , DATA ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 815;
-                _COSTR_ . UpdateValue ( Functions.Remove ( "SYS AUDIO-SWMODE" , DATA )  ) ; 
+                CUT_STR . UpdateValue ( Functions.Remove ( "SYS AUDIO-SWMODE" , DATA )  ) ; 
                 __context__.SourceCodeLine = 817;
                 if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "MANUAL"  , DATA ))  ) ) 
                     { 
@@ -68,13 +68,13 @@ namespace UserModule_TORROBEX
                         ushort __FN_FORSTART_VAL__2 = (ushort) ( 1 ) ;
                         ushort __FN_FOREND_VAL__2 = (ushort)DEVICE_OUTPUT_NUM.Value; 
                         int __FN_FORSTEP_VAL__2 = (int)1; 
-                        for ( _FNLV0  = __FN_FORSTART_VAL__2; (__FN_FORSTEP_VAL__2 > 0)  ? ( (_FNLV0 >= __FN_FORSTART_VAL__2) && (_FNLV0 <= __FN_FOREND_VAL__2) ) : ( (_FNLV0 <= __FN_FORSTART_VAL__2) && (_FNLV0 >= __FN_FOREND_VAL__2) ) ; _FNLV0  += (ushort)__FN_FORSTEP_VAL__2) 
+                        for ( I  = __FN_FORSTART_VAL__2; (__FN_FORSTEP_VAL__2 > 0)  ? ( (I >= __FN_FORSTART_VAL__2) && (I <= __FN_FOREND_VAL__2) ) : ( (I <= __FN_FORSTART_VAL__2) && (I >= __FN_FOREND_VAL__2) ) ; I  += (ushort)__FN_FORSTEP_VAL__2) 
                             { 
                             __context__.SourceCodeLine = 832;
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 - 1] > 0 ))  ) && Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 - 1] <= DEVICE_OUTPUT_NUM.Value ))  ))  ))  ) 
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ I - 1] > 0 ))  ) && Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ I - 1] <= DEVICE_OUTPUT_NUM.Value ))  ))  ))  ) 
                                 { 
                                 __context__.SourceCodeLine = 834;
-                                FB_SETAUDIOROUTING [ AUDIOOUTPORT[ _FNLV0 - 1]] . Value = (ushort) ( G_TWPARAMETER.TWINPUTPORT[ _FNLV0 - 1 ] ) ; 
+                                FB_SETAUDIOROUTING [ AUDIOOUTPORT[ I - 1]] . Value = (ushort) ( G_TWPARAMETER.TWINPUTPORT[ I - 1 ] ) ; 
                                 } 
                             
                             __context__.SourceCodeLine = 830;
@@ -92,7 +92,7 @@ namespace UserModule_TORROBEX
                 if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "SYS AUDIO-ONLY"  , DATA ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 847;
-                    _COSTR_ . UpdateValue ( Functions.Remove ( "SYS AUDIO-ONLY" , DATA )  ) ; 
+                    CUT_STR . UpdateValue ( Functions.Remove ( "SYS AUDIO-ONLY" , DATA )  ) ; 
                     __context__.SourceCodeLine = 849;
                     if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "ON"  , DATA ))  ) ) 
                         { 
@@ -123,9 +123,9 @@ namespace UserModule_TORROBEX
                     if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "AUDIO-SRC"  , DATA ))  ) ) 
                         { 
                         __context__.SourceCodeLine = 866;
-                        _COSTR_ . UpdateValue ( Functions.Remove ( " AUDIO-SRC " , DATA )  ) ; 
+                        CUT_STR . UpdateValue ( Functions.Remove ( " AUDIO-SRC " , DATA )  ) ; 
                         __context__.SourceCodeLine = 867;
-                        AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
+                        AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( CUT_STR , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                         __context__.SourceCodeLine = 869;
                         if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "EMBEDDED"  , DATA ))  ) ) 
                             { 
@@ -156,29 +156,29 @@ namespace UserModule_TORROBEX
                         if ( Functions.TestForTrue  ( ( Functions.FindNoCase( " VIDEO "  , DATA ))  ) ) 
                             { 
                             __context__.SourceCodeLine = 887;
-                            _COSTR_ . UpdateValue ( Functions.Remove ( " VIDEO " , DATA )  ) ; 
+                            CUT_STR . UpdateValue ( Functions.Remove ( " VIDEO " , DATA )  ) ; 
                             __context__.SourceCodeLine = 889;
-                            _COSTR_1 . UpdateValue ( Functions.Left ( _COSTR_ ,  (int) ( 2 ) )  ) ; 
+                            CUT_PREFIX . UpdateValue ( Functions.Left ( CUT_STR ,  (int) ( 2 ) )  ) ; 
                             __context__.SourceCodeLine = 892;
-                            if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "IN", _COSTR_1 ))  ) ) 
+                            if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "IN", CUT_PREFIX ))  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 894;
-                                AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
+                                AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( CUT_STR , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                                 __context__.SourceCodeLine = 895;
                                 AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
                                 __context__.SourceCodeLine = 896;
                                 if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "ALL"  , DATA ))  ) ) 
                                     { 
                                     __context__.SourceCodeLine = 898;
-                                    AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
+                                    AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( CUT_STR , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                                     __context__.SourceCodeLine = 899;
                                     ushort __FN_FORSTART_VAL__3 = (ushort) ( 1 ) ;
                                     ushort __FN_FOREND_VAL__3 = (ushort)DEVICE_OUTPUT_NUM.Value; 
                                     int __FN_FORSTEP_VAL__3 = (int)1; 
-                                    for ( _FNLV0  = __FN_FORSTART_VAL__3; (__FN_FORSTEP_VAL__3 > 0)  ? ( (_FNLV0 >= __FN_FORSTART_VAL__3) && (_FNLV0 <= __FN_FOREND_VAL__3) ) : ( (_FNLV0 <= __FN_FORSTART_VAL__3) && (_FNLV0 >= __FN_FOREND_VAL__3) ) ; _FNLV0  += (ushort)__FN_FORSTEP_VAL__3) 
+                                    for ( I  = __FN_FORSTART_VAL__3; (__FN_FORSTEP_VAL__3 > 0)  ? ( (I >= __FN_FORSTART_VAL__3) && (I <= __FN_FOREND_VAL__3) ) : ( (I <= __FN_FORSTART_VAL__3) && (I >= __FN_FOREND_VAL__3) ) ; I  += (ushort)__FN_FORSTEP_VAL__3) 
                                         { 
                                         __context__.SourceCodeLine = 901;
-                                        FB_SETVIDEOROUTING [ _FNLV0] . Value = (ushort) ( AUDIOINPORTX ) ; 
+                                        FB_SETVIDEOROUTING [ I] . Value = (ushort) ( AUDIOINPORTX ) ; 
                                         __context__.SourceCodeLine = 899;
                                         } 
                                     
@@ -289,13 +289,13 @@ namespace UserModule_TORROBEX
                                     ushort __FN_FORSTART_VAL__4 = (ushort) ( 0 ) ;
                                     ushort __FN_FOREND_VAL__4 = (ushort) ( 7 ) ; 
                                     int __FN_FORSTEP_VAL__4 = (int)1; 
-                                    for ( _FNLV0  = __FN_FORSTART_VAL__4; (__FN_FORSTEP_VAL__4 > 0)  ? ( (_FNLV0 >= __FN_FORSTART_VAL__4) && (_FNLV0 <= __FN_FOREND_VAL__4) ) : ( (_FNLV0 <= __FN_FORSTART_VAL__4) && (_FNLV0 >= __FN_FOREND_VAL__4) ) ; _FNLV0  += (ushort)__FN_FORSTEP_VAL__4) 
+                                    for ( I  = __FN_FORSTART_VAL__4; (__FN_FORSTEP_VAL__4 > 0)  ? ( (I >= __FN_FORSTART_VAL__4) && (I <= __FN_FOREND_VAL__4) ) : ( (I <= __FN_FORSTART_VAL__4) && (I >= __FN_FOREND_VAL__4) ) ; I  += (ushort)__FN_FORSTEP_VAL__4) 
                                         { 
                                         __context__.SourceCodeLine = 918;
-                                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 ] > 0 ))  ) ) 
+                                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ I ] > 0 ))  ) ) 
                                             { 
                                             __context__.SourceCodeLine = 919;
-                                            FB_SETAUDIOROUTING [ AUDIOOUTPORT[ _FNLV0 ]] . Value = (ushort) ( G_TWPARAMETER.TWINPUTPORT[ _FNLV0 ] ) ; 
+                                            FB_SETAUDIOROUTING [ AUDIOOUTPORT[ I ]] . Value = (ushort) ( G_TWPARAMETER.TWINPUTPORT[ I ] ) ; 
                                             } 
                                         
                                         __context__.SourceCodeLine = 916;
@@ -308,10 +308,10 @@ namespace UserModule_TORROBEX
                             else 
                                 {
                                 __context__.SourceCodeLine = 926;
-                                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "OU", _COSTR_1 ))  ) ) 
+                                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "OU", CUT_PREFIX ))  ) ) 
                                     { 
                                     __context__.SourceCodeLine = 928;
-                                    AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
+                                    AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( CUT_STR , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
                                     __context__.SourceCodeLine = 929;
                                     AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                                     __context__.SourceCodeLine = 931;
@@ -415,13 +415,13 @@ namespace UserModule_TORROBEX
                                         ushort __FN_FORSTART_VAL__5 = (ushort) ( 0 ) ;
                                         ushort __FN_FOREND_VAL__5 = (ushort) ( 7 ) ; 
                                         int __FN_FORSTEP_VAL__5 = (int)1; 
-                                        for ( _FNLV0  = __FN_FORSTART_VAL__5; (__FN_FORSTEP_VAL__5 > 0)  ? ( (_FNLV0 >= __FN_FORSTART_VAL__5) && (_FNLV0 <= __FN_FOREND_VAL__5) ) : ( (_FNLV0 <= __FN_FORSTART_VAL__5) && (_FNLV0 >= __FN_FOREND_VAL__5) ) ; _FNLV0  += (ushort)__FN_FORSTEP_VAL__5) 
+                                        for ( I  = __FN_FORSTART_VAL__5; (__FN_FORSTEP_VAL__5 > 0)  ? ( (I >= __FN_FORSTART_VAL__5) && (I <= __FN_FOREND_VAL__5) ) : ( (I <= __FN_FORSTART_VAL__5) && (I >= __FN_FOREND_VAL__5) ) ; I  += (ushort)__FN_FORSTEP_VAL__5) 
                                             { 
                                             __context__.SourceCodeLine = 945;
-                                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 ] > 0 ))  ) && Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ _FNLV0 ] <= DEVICE_OUTPUT_NUM.Value ))  ))  ))  ) 
+                                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ I ] > 0 ))  ) && Functions.TestForTrue  ( ( Functions.BoolToInt( AUDIOOUTPORT[ I ] <= DEVICE_OUTPUT_NUM.Value ))  ))  ))  ) 
                                                 { 
                                                 __context__.SourceCodeLine = 947;
-                                                FB_SETAUDIOROUTING [ AUDIOOUTPORT[ _FNLV0 ]] . Value = (ushort) ( G_TWPARAMETER.TWINPUTPORT[ _FNLV0 ] ) ; 
+                                                FB_SETAUDIOROUTING [ AUDIOOUTPORT[ I ]] . Value = (ushort) ( G_TWPARAMETER.TWINPUTPORT[ I ] ) ; 
                                                 } 
                                             
                                             __context__.SourceCodeLine = 943;
@@ -441,14 +441,14 @@ namespace UserModule_TORROBEX
                             if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "AUDIO-ROUTE"  , DATA ))  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 959;
-                                _COSTR_ . UpdateValue ( Functions.Remove ( " AUDIO-ROUTE " , DATA )  ) ; 
+                                CUT_STR . UpdateValue ( Functions.Remove ( " AUDIO-ROUTE " , DATA )  ) ; 
                                 __context__.SourceCodeLine = 961;
-                                _COSTR_1 . UpdateValue ( Functions.Left ( _COSTR_ ,  (int) ( 2 ) )  ) ; 
+                                CUT_PREFIX . UpdateValue ( Functions.Left ( CUT_STR ,  (int) ( 2 ) )  ) ; 
                                 __context__.SourceCodeLine = 964;
-                                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "IN", _COSTR_1 ))  ) ) 
+                                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "IN", CUT_PREFIX ))  ) ) 
                                     { 
                                     __context__.SourceCodeLine = 966;
-                                    AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
+                                    AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( CUT_STR , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                                     __context__.SourceCodeLine = 967;
                                     AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
                                     __context__.SourceCodeLine = 968;
@@ -458,10 +458,10 @@ namespace UserModule_TORROBEX
                                 else 
                                     {
                                     __context__.SourceCodeLine = 973;
-                                    if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "OU", _COSTR_1 ))  ) ) 
+                                    if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "OU", CUT_PREFIX ))  ) ) 
                                         { 
                                         __context__.SourceCodeLine = 975;
-                                        AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
+                                        AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( CUT_STR , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
                                         __context__.SourceCodeLine = 976;
                                         AUDIOINPORTX = (ushort) ( Functions.Atoi( Functions.Mid( DATA , (int)( 3 ) , (int)( 1 ) ) ) ) ; 
                                         __context__.SourceCodeLine = 977;
@@ -478,9 +478,9 @@ namespace UserModule_TORROBEX
                                 if ( Functions.TestForTrue  ( ( Functions.FindNoCase( " IN-SIGNAL "  , DATA ))  ) ) 
                                     { 
                                     __context__.SourceCodeLine = 986;
-                                    _COSTR_ . UpdateValue ( Functions.Remove ( " IN-SIGNAL " , DATA )  ) ; 
+                                    CUT_STR . UpdateValue ( Functions.Remove ( " IN-SIGNAL " , DATA )  ) ; 
                                     __context__.SourceCodeLine = 988;
-                                    AUDIOINPORTX = (ushort) ( Functions.Atoi( _COSTR_ ) ) ; 
+                                    AUDIOINPORTX = (ushort) ( Functions.Atoi( CUT_STR ) ) ; 
                                     __context__.SourceCodeLine = 994;
                                     SINGALFORMATPROCE (  __context__ , 2, (ushort)( AUDIOINPORTX ), (ushort)( 0 ), DATA, 1) ; 
                                     } 
@@ -491,9 +491,9 @@ namespace UserModule_TORROBEX
                                     if ( Functions.TestForTrue  ( ( Functions.FindNoCase( " OUT-SIGNAL "  , DATA ))  ) ) 
                                         { 
                                         __context__.SourceCodeLine = 1016;
-                                        _COSTR_ . UpdateValue ( Functions.Remove ( " OUT-SIGNAL " , DATA )  ) ; 
+                                        CUT_STR . UpdateValue ( Functions.Remove ( " OUT-SIGNAL " , DATA )  ) ; 
                                         __context__.SourceCodeLine = 1018;
-                                        AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
+                                        AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( CUT_STR , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
                                         __context__.SourceCodeLine = 1019;
                                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt( DEBUGMODE.Value == 1 ))  ) ) 
                                             { 
@@ -513,9 +513,9 @@ namespace UserModule_TORROBEX
                                         if ( Functions.TestForTrue  ( ( Functions.FindNoCase( " OUT-TYPE "  , DATA ))  ) ) 
                                             { 
                                             __context__.SourceCodeLine = 1032;
-                                            _COSTR_ . UpdateValue ( Functions.Remove ( " OUT-TYPE " , DATA )  ) ; 
+                                            CUT_STR . UpdateValue ( Functions.Remove ( " OUT-TYPE " , DATA )  ) ; 
                                             __context__.SourceCodeLine = 1034;
-                                            AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( _COSTR_ , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
+                                            AUDIOOUTPORTX = (ushort) ( Functions.Atoi( Functions.Mid( CUT_STR , (int)( 4 ) , (int)( 1 ) ) ) ) ; 
                                             __context__.SourceCodeLine = 1036;
                                             SINGALTYPEPOSE (  __context__ , 2, (ushort)( AUDIOOUTPORTX ), (ushort)( 0 ), DATA) ; 
                                             }
