@@ -16,7 +16,7 @@ namespace UserModule_TORROBEX
                 
                 
                 __context__.SourceCodeLine = 1082;
-                ushort __FN_FOREND_VAL__1 = (ushort)((ushort)(DEVICE_INPUT_NUM  .Value));
+                ushort __FN_FOREND_VAL__1 = (ushort)(DEVICE_INPUT_NUM  .Value);
                 for ( I  = (ushort)(1); I  <= __FN_FOREND_VAL__1; I  += (ushort)(1) ) 
                 {
                     __context__.SourceCodeLine = 1083;
@@ -44,7 +44,7 @@ namespace UserModule_TORROBEX
         
         
         __context__.SourceCodeLine = 1092;
-        ushort __FN_FOREND_VAL__1 = (ushort)((ushort)(DEVICE_OUTPUT_NUM  .Value));
+        ushort __FN_FOREND_VAL__1 = (ushort)(DEVICE_OUTPUT_NUM  .Value);
         for ( I  = (ushort)(1); I  <= __FN_FOREND_VAL__1; I  += (ushort)(1) ) 
         {
             __context__.SourceCodeLine = 1093;
@@ -72,7 +72,7 @@ object GETOUTXTYPESTATUS_OnPush_29(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1102;
-        ushort __FN_FOREND_VAL__1 = (ushort)((ushort)(DEVICE_OUTPUT_NUM  .Value));
+        ushort __FN_FOREND_VAL__1 = (ushort)(DEVICE_OUTPUT_NUM  .Value);
         for ( J  = (ushort)(1); J  <= __FN_FOREND_VAL__1; J  += (ushort)(1) ) 
         {
             __context__.SourceCodeLine = 1103;
