@@ -349,7 +349,7 @@ namespace UserModule_TORROBEX
         
         }
         
-    private void SINGALTYPEPOSE ( SplusExecutionContext __context__, ushort DISPOSEMODE , ushort PORT , ushort TPYENUMBER , CrestronString SIGNALTPYE ) 
+    private void SINGALTYPEPOSE ( SplusExecutionContext __context__, ushort DISPOSEMODE , ushort PORT , ushort TYPENUMBER , CrestronString SIGNALTYPE ) 
         { 
         CrestronString CMD;
         CMD  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 128, this );
@@ -361,7 +361,7 @@ namespace UserModule_TORROBEX
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt (DISPOSEMODE == 1))  ) ) 
             {
             __context__.SourceCodeLine = 332;
-            switch ( TPYENUMBER )
+            switch ( TYPENUMBER )
             
                 { 
                 case 1 : 
@@ -426,7 +426,7 @@ namespace UserModule_TORROBEX
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (DISPOSEMODE == 2))  ) ) 
                 {
                 __context__.SourceCodeLine = 343;
-                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 0 ] , SIGNALTPYE ))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 0 ] , SIGNALTYPE ))  ) ) 
                     {
                     __context__.SourceCodeLine = 343;
                     I = (ushort) ( 0 ) ; 
@@ -435,7 +435,7 @@ namespace UserModule_TORROBEX
                 else 
                     {
                     __context__.SourceCodeLine = 344;
-                    if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 4 ] , SIGNALTPYE ))  ) ) 
+                    if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 4 ] , SIGNALTYPE ))  ) ) 
                         {
                         __context__.SourceCodeLine = 344;
                         I = (ushort) ( 4 ) ; 
@@ -444,7 +444,7 @@ namespace UserModule_TORROBEX
                     else 
                         {
                         __context__.SourceCodeLine = 345;
-                        if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 2 ] , SIGNALTPYE ))  ) ) 
+                        if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 2 ] , SIGNALTYPE ))  ) ) 
                             {
                             __context__.SourceCodeLine = 345;
                             I = (ushort) ( 2 ) ; 
@@ -453,7 +453,7 @@ namespace UserModule_TORROBEX
                         else 
                             {
                             __context__.SourceCodeLine = 346;
-                            if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 3 ] , SIGNALTPYE ))  ) ) 
+                            if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 3 ] , SIGNALTYPE ))  ) ) 
                                 {
                                 __context__.SourceCodeLine = 346;
                                 I = (ushort) ( 3 ) ; 
@@ -462,7 +462,7 @@ namespace UserModule_TORROBEX
                             else 
                                 {
                                 __context__.SourceCodeLine = 347;
-                                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 1 ] , SIGNALTPYE ))  ) ) 
+                                if ( Functions.TestForTrue  ( ( Functions.FindNoCase( G_SIGNALTYPE [ 1 ] , SIGNALTYPE ))  ) ) 
                                     {
                                     __context__.SourceCodeLine = 347;
                                     I = (ushort) ( 1 ) ; 
